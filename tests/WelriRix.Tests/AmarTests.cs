@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -34,6 +35,17 @@ namespace WelriRix.Tests
                 c.Open();
                 using (var cmd = new SqliteCommand("SELECT COUNT(*) FROM " + table + " WHERE " + where, c))
                     return Convert.ToInt64(cmd.ExecuteScalar());
+            }
+        }
+
+        public static DataTable Query(string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + Main))
+            {
+                c.Open();
+                var table = new DataTable();
+                table.Load(new SqliteCommand(sql, c).ExecuteReader());
+                return table;
             }
         }
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Mono.Data.Sqlite;
 using WelriRix.Chemical;
 using WelriRix.Classes;
 using Xunit;
@@ -40,17 +39,6 @@ namespace WelriRix.Tests
             Ui.Click(main, handler);
             Application.DoEvents();
             return main.MdiChildren.OfType<T>().Last();
-        }
-
-        private static DataTable Query(string sql)
-        {
-            using (var c = new SqliteConnection("Data Source=" + Path.Combine(Ui.Dir, "WelriRixDB.dll")))
-            {
-                c.Open();
-                var table = new DataTable();
-                table.Load(new SqliteCommand(sql, c).ExecuteReader());
-                return table;
-            }
         }
 
         private static void RightClick(object form, string handler, DataGridView grid, int row)
@@ -173,7 +161,7 @@ namespace WelriRix.Tests
             Assert.Equal(3, Ui.Messages.Count(m => m.StartsWith("ثبت موفق: ماده انتخاب شده")));
             Assert.Contains("ماده انتخابی شما قبلا به لیست آزمایشگاه اضافه شده است", Ui.Messages.Single(m => m.StartsWith("اضافه کردن نا موفق")));
             Assert.Equal(new[] { "2 2 Chlorine 100", "2 1 Ammonia 500", "1 2 Chlorine 100" },
-                Query("SELECT listID, IDmade, nameEn, TPQ FROM tblChlists").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+                Db.Query("SELECT listID, IDmade, nameEn, TPQ FROM tblChlists").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
         }
 
         [Fact]
@@ -194,7 +182,7 @@ namespace WelriRix.Tests
             Ui.Answer(DialogResult.Yes);
             Ui.Click(content, "tsDelete_Click");
             Assert.Equal("Ammonia", grid.Rows.Cast<DataGridViewRow>().Single().Cells["nameEn"].Value);
-            Assert.Single(Query("SELECT * FROM tblChlists").Rows);
+            Assert.Single(Db.Query("SELECT * FROM tblChlists").Rows);
             Assert.Equal(width, content.Width);
             content.Close();
             lists.Close();
@@ -216,15 +204,15 @@ namespace WelriRix.Tests
             grid.Rows[1].Cells["cvvalue"].Value = "زیاد";
             Ui.Click(bazrasi, "btnSave_Click");
             Assert.StartsWith("ثبت نا موفق", Ui.Messages.Last());
-            Assert.Empty(Query("SELECT * FROM tblChBazrasi").Rows);
+            Assert.Empty(Db.Query("SELECT * FROM tblChBazrasi").Rows);
 
             grid.Rows[1].Cells["cvvalue"].Value = "40.5";
             Ui.Click(bazrasi, "btnSave_Click");
             Ui.Click(bazrasi, "btnSave_Click");
             string today = new datetimeChanger().DatetimeENtoFA(DateTime.Now);
             Assert.Equal(new[] { "1 2 2 250", "1 2 1 40.5", "2 2 2 250", "2 2 1 40.5" },
-                Query("SELECT bazrasiID, listID, vIDmade, vvalue FROM tblChBazrasi").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
-            Assert.All(Query("SELECT vdate FROM tblChBazrasi").Rows.Cast<DataRow>(), r => Assert.Equal(today, r[0]));
+                Db.Query("SELECT bazrasiID, listID, vIDmade, vvalue FROM tblChBazrasi").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.All(Db.Query("SELECT vdate FROM tblChBazrasi").Rows.Cast<DataRow>(), r => Assert.Equal(today, r[0]));
             bazrasi.Close();
             Assert.True(main.tsChbazrasi.Enabled);
         }
@@ -267,8 +255,8 @@ namespace WelriRix.Tests
             Assert.Contains(Ui.Messages, m => m.StartsWith("حذف موفق"));
             Assert.Equal("2 آزمایشگاه", string.Join(" ", grid.Rows.Cast<DataGridViewRow>().Single().Cells["bazraziID"].Value, grid.Rows[0].Cells["vname"].Value));
             Assert.False(detail.Visible);
-            Assert.Equal(2, Query("SELECT * FROM tblChBazrasi WHERE bazrasiID=2").Rows.Count);
-            Assert.Empty(Query("SELECT * FROM tblChBazrasi WHERE bazrasiID=1").Rows);
+            Assert.Equal(2, Db.Query("SELECT * FROM tblChBazrasi WHERE bazrasiID=2").Rows.Count);
+            Assert.Empty(Db.Query("SELECT * FROM tblChBazrasi WHERE bazrasiID=1").Rows);
             amar.Close();
             Assert.True(main.tsChAmar.Enabled);
         }

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Mono.Data.Sqlite;
 using WelriRix.Ergo;
 using Xunit;
 
@@ -16,25 +15,8 @@ namespace WelriRix.Tests
         public static void Seed()
         {
             Ui.FreshDatabase();
-            Sql("INSERT INTO tblStations (vName) VALUES ('انبار')");
-            Sql("INSERT INTO tblWorkers (vName,vFamily,vMeli,vHour,vAge,vStations) VALUES ('علی','رضایی','" + Meli + "','8','30','انبار')");
-        }
-
-        public static long Sql(string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(Ui.Dir, "WelriRixDB.dll")))
-            {
-                c.Open();
-                using (SqliteCommand cmd = new SqliteCommand(sql, c))
-                    return Convert.ToInt64(cmd.ExecuteScalar() ?? 0L);
-            }
-        }
-
-        /// <summary>Chooses the work unit and its worker as a user does on the first tab.</summary>
-        public static void ChooseWorker(Form form)
-        {
-            Ui.Get<ComboBox>(form, "cboxStations").SelectedIndex = 0;
-            Ui.Get<ComboBox>(form, "ctreeWorkers").SelectedIndex = 0;
+            Db.Run(Db.Main, "INSERT INTO tblStations (vName) VALUES ('انبار')",
+                "INSERT INTO tblWorkers (vName,vFamily,vMeli,vHour,vAge,vStations) VALUES ('علی','رضایی','" + Meli + "','8','30','انبار')");
         }
 
         public static void Pick(Form form, string combo, int index)
@@ -86,7 +68,7 @@ namespace WelriRix.Tests
         {
             Lifting.Seed();
             niosh form = Ui.Show(new niosh());
-            Lifting.ChooseWorker(form);
+            ErgoData.ChooseWorker(form);
             Assert.Equal(Lifting.Meli, Lifting.Text(form, "lblMeli"));
 
             // Origin: HM 25/50 = 0.5, VM 1-0.003*50 = 0.85, DM 0.82+4.5/50 = 0.91, AM 1-0.0032*45 = 0.856,
@@ -115,7 +97,7 @@ namespace WelriRix.Tests
             Assert.Equal("NIOSH(2)", tab);
             Assert.Equal(new[] { Lifting.Meli, "start", "15", "0.5", "0.85", "0.91", "0.86", "0.88", "0.95", "6.37", "2.36", grade1, "کاهش فاصله افقی" }, rows[0]);
             Assert.Equal(new[] { Lifting.Meli, "end", "20", "0.5", "0.85", "0.87", "0.71", "0.45", "0.9", "2.45", "8.16", grade2, "کاهش فاصله افقی" }, rows[1]);
-            Assert.Equal(2, Lifting.Sql("SELECT COUNT(*) FROM tblNiosh WHERE vDate='" + date + "'"));
+            Assert.Equal(2, Db.Count(Db.Main, "tblNiosh", "vDate='" + date + "'"));
         }
 
         [Fact]
@@ -123,7 +105,7 @@ namespace WelriRix.Tests
         {
             Lifting.Seed();
             niosh form = Ui.Show(new niosh());
-            Lifting.ChooseWorker(form);
+            ErgoData.ChooseWorker(form);
             // H 20 and D 10 count as 25 cm (HM = DM = 1); V 75, A 0, <=0.2 lifts/min for <=1 h, good: RWL 23, LI 10/23.
             Ui.Click(Fill(form, "10", "20", "75", "10", "0", 0, 0, 0, true), "btnAssess_Click");
             Assert.Equal(new[] { "1", "1", "1", "1", "1", "1", "23", "0.43" }, Result(form));
@@ -140,7 +122,7 @@ namespace WelriRix.Tests
             Ui.Click(form, "btnAssess_Click");
             Assert.StartsWith("شاغل نامشخص", Ui.Messages.Last());
 
-            Lifting.ChooseWorker(form);
+            ErgoData.ChooseWorker(form);
             Ui.Get<TextBox>(form, "txtH").Text = "پنجاه";
             Ui.Click(form, "btnAssess_Click");
             Assert.StartsWith("ارزیابی ناقص", Ui.Messages.Last());
@@ -159,7 +141,7 @@ namespace WelriRix.Tests
                 Assert.StartsWith("خارج از محدوده", Ui.Messages.Last());
                 Assert.False(Ui.Get<Control>(form, "btnSave").Enabled);
             }
-            Assert.Equal(0, Lifting.Sql("SELECT COUNT(*) FROM tblNiosh"));
+            Assert.Equal(0, Db.Count(Db.Main, "tblNiosh"));
             form.Hide();
         }
     }

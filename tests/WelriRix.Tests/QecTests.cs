@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Mono.Data.Sqlite;
 using WelriRix.Ergo;
 using Xunit;
 
@@ -12,30 +11,20 @@ namespace WelriRix.Tests
     /// <summary>Rows for the assessment forms, written straight into the test database.</summary>
     internal static class ErgoData
     {
-        public static object Sql(string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(Ui.Dir, "WelriRixDB.dll")))
-            {
-                c.Open();
-                return new SqliteCommand(sql, c).ExecuteScalar();
-            }
-        }
-
         /// <summary>
         /// Starts from no examiner, stations, workers or QEC/workload rows, whatever an earlier run
         /// left in the copied database.
         /// </summary>
         public static void Empty()
         {
-            foreach (string table in new[] { "tblAccount", "tblStations", "tblWorkers", "tblQec", "tblWorkload" })
-                Sql("DELETE FROM " + table);
+            Db.Run(Db.Main, new[] { "tblAccount", "tblStations", "tblWorkers", "tblQec", "tblWorkload" }.Select(t => "DELETE FROM " + t).ToArray());
         }
 
         /// <summary>A station "Press" with worker Ali Rezaei (0012345678, 8 hours, the given age).</summary>
         public static void Worker(string age)
         {
-            Sql("INSERT INTO tblStations (vName) VALUES ('Press')");
-            Sql("INSERT INTO tblWorkers (vName, vFamily, vMeli, vHour, vAge, vStations) VALUES ('Ali', 'Rezaei', '0012345678', '8', '" + age + "', 'Press')");
+            Db.Run(Db.Main, "INSERT INTO tblStations (vName) VALUES ('Press')",
+                "INSERT INTO tblWorkers (vName, vFamily, vMeli, vHour, vAge, vStations) VALUES ('Ali', 'Rezaei', '0012345678', '8', '" + age + "', 'Press')");
         }
 
         /// <summary>Chooses the station and its worker on the first tab as a user does.</summary>
@@ -43,11 +32,6 @@ namespace WelriRix.Tests
         {
             Ui.Get<ComboBoxEx>(form, "cboxStations").SelectedIndex = 0;
             Ui.Get<ComboTree>(form, "ctreeWorkers").SelectedIndex = 0;
-        }
-
-        public static long Count(string table)
-        {
-            return (long)Sql("SELECT COUNT(*) FROM " + table);
         }
 
         /// <summary>The first row of one of frmAmar's grids, as its print code reads it.</summary>
@@ -171,7 +155,7 @@ namespace WelriRix.Tests
             Ui.Click(form, "btnAssess_Click");
             Assert.StartsWith("ارزیابی ناقص", Ui.Messages.Last());
             Assert.False(Ui.Get<DevComponents.DotNetBar.ButtonX>(form, "btnSave").Enabled);
-            Assert.Equal(0L, ErgoData.Count("tblQec"));
+            Assert.Equal(0L, Db.Count(Db.Main, "tblQec"));
             form.Dispose();
         }
     }

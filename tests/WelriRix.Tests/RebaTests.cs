@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Atf.UI;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Mono.Data.Sqlite;
 using WelriRix.Ergo;
 using Xunit;
 
@@ -27,7 +26,7 @@ namespace WelriRix.Tests
             Ui.SystemFolder(folder);
             Environment.CurrentDirectory = folder;
             Ui.FreshDatabase();
-            Sql("INSERT INTO tblStations (vName) VALUES ('انبار')",
+            Db.Run(Db.Main, "INSERT INTO tblStations (vName) VALUES ('انبار')",
                 "INSERT INTO tblWorkers (vName, vFamily, vMeli, vHour, vAge, vStations) VALUES ('علی', 'رضایی', '0012345678', '8', '35', 'انبار')",
                 "INSERT INTO tblAccount (vName, vJob, vDepartment) VALUES ('مریم کارشناس', 'کارشناس', 'بهداشت')");
             main = Ui.Show(new frmMain());
@@ -40,33 +39,6 @@ namespace WelriRix.Tests
         {
             main.Close();
             Environment.CurrentDirectory = oldDir;
-        }
-
-        private static List<object[]> Sql(params string[] commands)
-        {
-            List<object[]> rows = new List<object[]>();
-            using (SqliteConnection conn = new SqliteConnection("Data Source=" + Path.Combine(Ui.Dir, "WelriRixDB.dll")))
-            {
-                conn.Open();
-                foreach (string sql in commands)
-                {
-                    using (SqliteCommand cmd = new SqliteCommand(sql, conn))
-                    using (SqliteDataReader r = cmd.ExecuteReader())
-                        while (r.Read())
-                        {
-                            object[] row = new object[r.FieldCount];
-                            r.GetValues(row);
-                            rows.Add(row);
-                        }
-                }
-            }
-            return rows;
-        }
-
-        private void ChooseWorker()
-        {
-            Ui.Get<ComboBoxEx>(form, "cboxStations").SelectedIndex = 0;
-            Ui.Get<ComboTree>(form, "ctreeWorkers").SelectedIndex = 0;
         }
 
         private void Tick(params string[] controls)
@@ -96,7 +68,7 @@ namespace WelriRix.Tests
         public void AssessingAKnownPostureGivesThePublishedScoreAndSavesTheRowAndTheReport()
         {
             Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBox6").Image);
-            ChooseWorker();
+            ErgoData.ChooseWorker(form);
             Assert.Equal("رضایی", Text("lblFamily"));
             Assert.Equal("0012345678", Text("lblMeli"));
             Assert.Equal("انبار", Text("lblStation"));
@@ -118,7 +90,7 @@ namespace WelriRix.Tests
             Ui.Call(Ui.Get<ButtonItem>(form, "buttonItem1"), "RaiseClick");
             Assert.Contains(Ui.Messages, m => m.StartsWith("ثبت موفق"));
             string date = Posture.PersianToday();
-            object[] row = Sql("SELECT vMeli, vDate, vTaneh, vGardan, vPah, rTableA, vBazo, vSaed, vMoch, vPichesh, rTableB, vForce, vChangesh, vActivity, rResult, rLevel, rDanger, vComment FROM tblReba").Single();
+            object[] row = Db.Query("SELECT vMeli, vDate, vTaneh, vGardan, vPah, rTableA, vBazo, vSaed, vMoch, vPichesh, rTableB, vForce, vChangesh, vActivity, rResult, rLevel, rDanger, vComment FROM tblReba").Rows.Cast<DataRow>().Single().ItemArray;
             Assert.Equal(new object[] { "0012345678", date, "4", "2", "3", "7", "4", "2", "3", "بله", "7",
                 Ui.Get<RadioButton>(form, "radioButton7").Text, Ui.Get<RadioButton>(form, "radioButton23").Text,
                 Ui.Get<RadioButton>(form, "radioButton28").Text, "11", "4", "بسیار بالا", "میز بالاتر" }, row);
@@ -138,7 +110,7 @@ namespace WelriRix.Tests
         [Fact]
         public void LoadCouplingActivityAndArmSupportMoveTheScoreAsThePublishedMethod()
         {
-            ChooseWorker();
+            ErgoData.ChooseWorker(form);
             Button assess = Ui.Get<Button>(form, "btnAssess");
             Neutral();
             Tick("checkBox13");                     // supported arm: 1 - 1 stays 1
@@ -178,7 +150,7 @@ namespace WelriRix.Tests
                 Assert.False(Ui.Get<Button>(fresh, "btnSave").Enabled);
                 fresh.Close();
             }
-            Assert.Empty(Sql("SELECT ID FROM tblReba"));
+            Assert.Empty(Db.Query("SELECT ID FROM tblReba").Rows);
         }
     }
 }

@@ -61,7 +61,7 @@ namespace WelriRix.Tests
             Assert.True(Ui.Get<ButtonX>(form, "btnSave").Enabled);
 
             Ui.Click(form, "miDatabase_Click");
-            DataRow row = Posture.Rows("tblRosa").Rows.Cast<DataRow>().Single();
+            DataRow row = Db.Query("SELECT * FROM tblRosa").Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { Posture.Meli, Posture.PersianToday(), "1", "1", "1", "1", "2", "2", "2", "2", "1", "3", "3", "ارزیابی بیشتر مورد نیاز نمی باشد." },
                 new[] { "vMeli", "vDate", "vVchair", "vHchair", "vTekye", "vPoshti", "rChair", "vMonitor", "vMouse", "vKeyboard", "vTel", "rTools", "rResult", "rComment" }.Select(c => row[c].ToString()));
             Assert.Contains(Ui.Messages, m => m.StartsWith("ثبت موفق"));
@@ -100,7 +100,7 @@ namespace WelriRix.Tests
             Assess(new[] { 2, 2, 2, 2, 2 }, "radbMonitor1", "radbTel1", "radbMouse1");
             Assert.Contains(Ui.Messages, m => m.StartsWith("ارزیابی ناقص"));
             Assert.False(Ui.Get<ButtonX>(form, "btnSave").Enabled);
-            Assert.Empty(Posture.Rows("tblRosa").Rows);
+            Assert.Empty(Db.Query("SELECT * FROM tblRosa").Rows);
         }
     }
 }

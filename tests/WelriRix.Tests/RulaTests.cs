@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Mono.Data.Sqlite;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -25,7 +24,7 @@ namespace WelriRix.Tests
             Ui.SystemFolder(folder);
             Environment.CurrentDirectory = folder;
             Ui.FreshDatabase();
-            Sql("DELETE FROM tblStations", "DELETE FROM tblWorkers", "DELETE FROM tblAccount", "DELETE FROM tblRula", "DELETE FROM tblRosa",
+            Db.Run(Db.Main, "DELETE FROM tblStations", "DELETE FROM tblWorkers", "DELETE FROM tblAccount", "DELETE FROM tblRula", "DELETE FROM tblRosa",
                 "INSERT INTO tblStations (vName) VALUES ('جوشکاری')",
                 "INSERT INTO tblWorkers (vName,vFamily,vMeli,vHour,vAge,vStations) VALUES ('علی','رضایی','" + Meli + "','8','35','جوشکاری')",
                 "INSERT INTO tblAccount (vName,vJob,vDepartment) VALUES ('مریم کارشناس','کارشناس بهداشت','ایمنی')");
@@ -58,24 +57,6 @@ namespace WelriRix.Tests
                 else
                     ((CheckBox)b).Checked = true;
             }
-        }
-
-        public static void Sql(params string[] statements)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(Ui.Dir, "WelriRixDB.dll")))
-            {
-                c.Open();
-                foreach (string s in statements)
-                    new SqliteCommand(s, c).ExecuteNonQuery();
-            }
-        }
-
-        public static DataTable Rows(string table)
-        {
-            DataTable t = new DataTable();
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(Ui.Dir, "WelriRixDB.dll")))
-                new SqliteDataAdapter("SELECT * FROM " + table, c).Fill(t);
-            return t;
         }
 
         /// <summary>The date selector's Text is the Persian date of today.</summary>
@@ -153,7 +134,7 @@ namespace WelriRix.Tests
             Assert.True(Ui.Get<ButtonX>(form, "btnSave").Enabled);
 
             Ui.Click(form, "miDatabase_Click");
-            DataRow row = Posture.Rows("tblRula").Rows.Cast<DataRow>().Single();
+            DataRow row = Db.Query("SELECT * FROM tblRula").Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { Posture.Meli, Posture.PersianToday(), "4", "1", "2", "1", "4", "2", "2", "1", "2", "3" },
                 new[] { "vMeli", "vDate", "vBazo", "vSaed", "vMoch", "vPichesh", "rTableA", "vGardan", "vTaneh", "vPah", "rTableB", "rResult" }.Select(c => row[c].ToString()));
             Assert.Equal(Ui.Get<RadioButton>(form, "radbFreq3").Text, row["vActivity"]);
@@ -202,7 +183,7 @@ namespace WelriRix.Tests
             Assert.Equal("7 7 7", Assess("radbBazo4", "checkBox1", "radbSaed2", "radbMoch3", "radbPichesh2",
                 "radbGardan3", "radbTaneh4", "checkBox16", "checkBox15", "radbPa2", "radbFreq1", "radbForce1"));
             Ui.Click(form, "miDatabase_Click");
-            Assert.Equal("7", Posture.Rows("tblRula").Rows[0]["rResult"]);
+            Assert.Equal("7", Db.Query("SELECT * FROM tblRula").Rows[0]["rResult"]);
         }
 
         [Fact]
@@ -216,7 +197,7 @@ namespace WelriRix.Tests
             Assess("radbBazo1", "radbSaed1", "radbMoch1", "radbPichesh1", "radbGardan1", "radbTaneh1", "radbFreq3", "radbForce1");
             Assert.Contains(Ui.Messages, m => m.StartsWith("ارزیابی ناقص"));
             Assert.False(Ui.Get<ButtonX>(form, "btnSave").Enabled);
-            Assert.Empty(Posture.Rows("tblRula").Rows);
+            Assert.Empty(Db.Query("SELECT * FROM tblRula").Rows);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace WelriRix.Tests
         {
             Lifting.Seed();
             wisha form = Ui.Show(new wisha());
-            Lifting.ChooseWorker(form);
+            ErgoData.ChooseWorker(form);
 
             // Hands between knee and waist, close: 23 kg; 4-5 lifts/min for 1-2 h: 0.72; twisting: 0.85.
             // Limit 23 * 0.72 * 0.85 = 14.076 kg, and 15 kg exceeds it.
@@ -63,7 +63,7 @@ namespace WelriRix.Tests
             Ui.Click(Fill(form, "15", 2, 0, 4, 1, true), "btnAssess_Click");
             Assert.StartsWith("شاغل نامشخص", Ui.Messages.Last());
 
-            Lifting.ChooseWorker(form);
+            ErgoData.ChooseWorker(form);
             Ui.Click(Fill(form, "پانزده", 2, 0, 4, 1, true), "btnAssess_Click");
             Assert.StartsWith("ارزیابی ناقص", Ui.Messages.Last());
 
@@ -74,7 +74,7 @@ namespace WelriRix.Tests
             Assert.StartsWith("خارج از محدوده", Ui.Messages.Last());
             Assert.Equal(4, Ui.Messages.Count);
             Assert.False(Ui.Get<Control>(form, "btnSave").Enabled);
-            Assert.Equal(0, Lifting.Sql("SELECT COUNT(*) FROM tblWisha"));
+            Assert.Equal(0, Db.Count(Db.Main, "tblWisha"));
             form.Hide();
         }
     }

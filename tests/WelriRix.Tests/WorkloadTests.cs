@@ -96,7 +96,7 @@ namespace WelriRix.Tests
             Assert.StartsWith("ضربان قلب نامشخص", Ui.Messages.Last());
             Assert.Equal(3, Ui.Messages.Count);
             Assert.False(Ui.Get<ButtonX>(form, "btnSave").Enabled);
-            Assert.Equal(0L, ErgoData.Count("tblWorkload"));
+            Assert.Equal(0L, Db.Count(Db.Main, "tblWorkload"));
             form.Dispose();
         }
     }
