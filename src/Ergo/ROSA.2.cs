@@ -296,7 +296,7 @@ namespace WelriRix.Ergo
             this.bt[3, 0] = 2;
             this.bt[3, 1] = 2;
             this.bt[3, 2] = 3;
-            this.bt[3, 3] = 4;
+            this.bt[3, 3] = 3;
             this.bt[3, 4] = 4;
             this.bt[3, 5] = 5;
             this.bt[3, 6] = 6;
@@ -305,7 +305,7 @@ namespace WelriRix.Ergo
             this.bt[4, 0] = 3;
             this.bt[4, 1] = 3;
             this.bt[4, 2] = 4;
-            this.bt[4, 3] = 5;
+            this.bt[4, 3] = 4;
             this.bt[4, 4] = 5;
             this.bt[4, 5] = 6;
             this.bt[4, 6] = 7;
@@ -314,7 +314,7 @@ namespace WelriRix.Ergo
             this.bt[5, 0] = 4;
             this.bt[5, 1] = 4;
             this.bt[5, 2] = 5;
-            this.bt[5, 3] = 6;
+            this.bt[5, 3] = 5;
             this.bt[5, 4] = 6;
             this.bt[5, 5] = 7;
             this.bt[5, 6] = 8;
@@ -361,7 +361,7 @@ namespace WelriRix.Ergo
             this.ct[3, 0] = 2;
             this.ct[3, 1] = 3;
             this.ct[3, 2] = 3;
-            this.ct[3, 3] = 4;
+            this.ct[3, 3] = 3;
             this.ct[3, 4] = 5;
             this.ct[3, 5] = 6;
             this.ct[3, 6] = 7;

@@ -451,8 +451,8 @@ namespace WelriRix.Ergo
                     if (radbKeyboard.Checked) { keyboard = 1; }
 
 
-                    // The first keyboard tick weighs 2 and the rest weigh 1 each.
-                    if (chkKeyboard1.Checked) { keyboard += 2; }
+                    // Each keyboard tick weighs 1.
+                    if (chkKeyboard1.Checked) { keyboard += 1; }
                     if (chkKeyboard2.Checked) { keyboard += 1; }
                     if (chkKeyboard3.Checked) { keyboard += 1; }
                     if (chkKeyboard4.Checked) { keyboard += 1; }
@@ -523,8 +523,8 @@ namespace WelriRix.Ergo
                     // the catch below.
                     bvalue = bt[tel + ttel, monitor + tmon];
                     // With ct at 8 x 8, the row mouse + tmos and the column keyboard + tkey must
-                    // each stay between 0 and 7. For example, keyboard 7 with tkey 1 gives 8,
-                    // which throws.
+                    // each stay between 0 and 7. For example, keyboard 6 with tkey 1 gives 7,
+                    // the last column.
                     cvalue = ct[mouse + tmos, keyboard + tkey];
                     // Scores read from bt and ct are taken as 1-based. A table entry of 0 gives
                     // index -1 and throws, and so does any score above 9.

@@ -515,6 +515,7 @@ namespace WelriRix.Ergo
 					{
 						moch = 2;
 					}
+					pichesh = "خیر";
 					if (checkBox11.Checked)
 					{
 						pichesh = "بله";

@@ -304,10 +304,9 @@ namespace WelriRix.Ergo
             {
                 
                
-                // Arm base is 1..4. checkBox1 and checkBox3 add 1 each and checkBox2 subtracts 1,
-                // so arm ends in 0..6. A 0 reads index -1 from table a, which throws and lands in
-                // the catch below. If no button in a group is checked, the field keeps its value
-                // from the previous click.
+                // Arm base is 1..4. checkBox1 and checkBox3 add 1 each and checkBox2 subtracts 1
+                // without going below 1, so arm ends in 1..6. If no button in a group is checked,
+                // the field keeps its value from the previous click.
                 if (radbBazo1.Checked == true) { bazo = 1; }
 
                 if (radbBazo2.Checked == true) { bazo = 2; }
@@ -320,7 +319,7 @@ namespace WelriRix.Ergo
 
                 if (checkBox3.Checked == true) { bazo = bazo + 1; }
 
-                if (checkBox2.Checked == true) { bazo = bazo - 1; }
+                if (checkBox2.Checked == true && bazo > 1) { bazo = bazo - 1; }
 
                 //بررسی امتیاز نقطه آزادی 2 ساعد 
                 if (radbSaed1.Checked == true) { saed = 1; }

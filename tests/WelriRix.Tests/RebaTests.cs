@@ -95,6 +95,12 @@ namespace WelriRix.Tests
                 Ui.Get<RadioButton>(form, "radioButton7").Text, Ui.Get<RadioButton>(form, "radioButton23").Text,
                 Ui.Get<RadioButton>(form, "radioButton28").Text, "11", "4", "بسیار بالا", "میز بالاتر" }, row);
 
+            // The wrist twist follows its box on each assessment: saved again without it, the row says no.
+            Ui.Get<CheckBox>(form, "checkBox11").Checked = false;
+            Ui.Get<Button>(form, "btnAssess").PerformClick();
+            Ui.Call(Ui.Get<ButtonItem>(form, "buttonItem1"), "RaiseClick");
+            Assert.Equal(new object[] { "بله", "خیر" }, Db.Query("SELECT vPichesh FROM tblReba ORDER BY ID").Rows.Cast<DataRow>().Select(r => r[0]));
+
             // Save > picture: the report is drawn on ergo/reba.dll and written where the user chooses in the dialog.
             string jpeg = Path.Combine(folder, "report.jpeg");
             FileDialogs.Answer(jpeg);

@@ -90,6 +90,24 @@ namespace WelriRix.Tests
         }
 
         [Fact]
+        public void ChartsBAndCAndTheKeyboardReadThePublishedCells()
+        {
+            Posture.ChooseWorker(form);
+            // Chair: height 1 + not adjustable = 2, depth 2, armrests 2, back 1: A(2, 1) = 3, over 4 h (+1): 4.
+            // Monitor 2 + glare = 3, 1-4 h; telephone 2 + no hands-free = 3, over 4 h (+1): B(4, 3) = 4.
+            // Mouse 1, keyboard 1 + deviated wrists = 2, 1-4 h: C(1, 2) = 2. D(4, 2) = 4; ROSA E(4, 4) = 4.
+            Assert.Equal("4 4 4", Assess(new[] { 4, 2, 4, 2, 2 }, "radbH1", "chkH2", "radbV2", "radbArang2", "radbPoshti1",
+                "radbMonitor2", "chkMonitor3", "radbTel2", "chkTel2", "radbMouse1", "radbKeyboard", "chkKeyboard2"));
+            // Wrists extended more than 15 degrees add 1, as each keyboard tick does.
+            Assess(new[] { 4, 2, 4, 2, 2 }, "chkKeyboard1");
+            Assert.Equal("3", Ui.Get<LabelX>(form, "lblKeyboard").Text);
+            // Every keyboard tick (6) over 4 h (+1) reads chart C's last column: C(1, 7) = 7; D(4, 7) = 7; E(4, 7) = 7.
+            Assert.Equal("4 7 7", Assess(new[] { 4, 2, 4, 2, 4 }, "chkKeyboard3", "chkKeyboard4", "chkKeyboard5"));
+            Assert.Equal("6", Ui.Get<LabelX>(form, "lblKeyboard").Text);
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("ارزیابی ناقص"));
+        }
+
+        [Fact]
         public void AssessingWithoutAWorkerOrWithAPartLeftOpenGivesItsMessageAndNoRow()
         {
             Ui.Click(form, "btnAssess_Click");

@@ -174,6 +174,16 @@ namespace WelriRix.Tests
         }
 
         [Fact]
+        public void ASupportedArmInTheNeutralRangeKeepsItsScoreOfOne()
+        {
+            Posture.ChooseWorker(form);
+            // Arm 1 (20 degrees either way) supported: the arm score does not go below 1. Table A 1, B 1, C 1.
+            Assert.Equal("1 1 1", Assess("radbBazo1", "checkBox2", "radbSaed1", "radbMoch1", "radbPichesh1",
+                "radbGardan1", "radbTaneh1", "radbPa1", "radbFreq3", "radbForce1"));
+            Assert.Equal("1", Ui.Get<LabelX>(form, "lblBazo").Text);
+        }
+
+        [Fact]
         public void ASecondPostureReadsTheTableCellsThePublishedMethodGives()
         {
             Posture.ChooseWorker(form);
