@@ -124,17 +124,28 @@ namespace WelriRix.Tests
     /// <summary>
     /// Fills and accepts (or cancels) the program's Save/Open file dialogs, which under Mono are
     /// modal forms (CommonDialog.DialogForm) in Application.OpenForms, from a WinForms timer.
+    /// Each dialog opens in an empty folder: Mono's dialog makes thumbnails of the pictures in the
+    /// folder it shows on a thread of its own, and pressing its button meanwhile deadlocks.
     /// </summary>
     public static class FileDialogs
     {
         private static readonly Queue<string> paths = new Queue<string>();
+        private static readonly string emptyFolder = Path.Combine(Path.GetTempPath(), "welririx-dialogs-" + Guid.NewGuid().ToString("N"));
         private static Timer timer;
+
+        /// <summary>The folder the next dialog opens in (Mono's file dialogs open in the one used last).</summary>
+        private static void OpenInEmptyFolder()
+        {
+            Directory.CreateDirectory(emptyFolder);
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", emptyFolder });
+        }
 
         /// <summary>The next dialogs get these paths in order; null cancels the dialog.</summary>
         public static void Answer(params string[] files)
         {
             foreach (string f in files)
                 paths.Enqueue(f);
+            OpenInEmptyFolder();
             if (timer != null)
                 return;
             timer = new Timer { Interval = 50 };
@@ -147,12 +158,13 @@ namespace WelriRix.Tests
                     object dialog = Field(f, "owner");
                     string path = paths.Dequeue();
                     if (path == null)
-                    {
                         ((Button)Field(dialog, "cancelButton")).PerformClick();
-                        continue;
+                    else
+                    {
+                        ((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;
+                        ((Button)Field(dialog, "openSaveButton")).PerformClick();
                     }
-                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;
-                    ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                    OpenInEmptyFolder();
                 }
             };
             timer.Start();
