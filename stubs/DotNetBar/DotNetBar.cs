@@ -200,6 +200,8 @@ namespace DevComponents.DotNetBar
             get { return selectedTab; }
             set
             {
+                // The focus moves into the panel shown, so that the keyboard is not left on a hidden control.
+                bool hadFocus = ContainsFocus;
                 selectedTab = value;
                 selectedTabIndex = Tabs.IndexOf(value);
                 foreach (TabItem tab in Tabs)
@@ -208,6 +210,8 @@ namespace DevComponents.DotNetBar
                         tab.AttachedControl.Visible = tab == value;
                 }
                 value?.AttachedControl?.BringToFront();
+                if (hadFocus && (value?.AttachedControl == null || !value.AttachedControl.SelectNextControl(null, true, true, true, true)))
+                    Focus();
                 Invalidate();
             }
         }
@@ -340,10 +344,12 @@ namespace DevComponents.DotNetBar.Controls
         public bool Visible { get; set; }
     }
 
-    /// <summary>A drop-down list of the rows of DataSource, each shown by the columns in DisplayMembers.</summary>
+    /// <summary>A drop-down list of the rows of DataSource, each shown by the columns in DisplayMembers;
+    /// it follows its table as rows are added or removed and as the table is cleared.</summary>
     public class ComboTree : ComboBox
     {
         private object dataSource;
+        private DataTable table;
         private string displayMembers = "";
 
         public ComboTree()
@@ -361,7 +367,29 @@ namespace DevComponents.DotNetBar.Controls
         public new object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Fill(); }
+            set
+            {
+                if (table != null)
+                {
+                    table.RowChanged -= TableChanged;
+                    table.RowDeleted -= TableChanged;
+                    table.TableCleared -= TableChanged;
+                }
+                dataSource = value;
+                table = value as DataTable ?? (value as DataView)?.Table;
+                if (table != null)
+                {
+                    table.RowChanged += TableChanged;
+                    table.RowDeleted += TableChanged;
+                    table.TableCleared += TableChanged;
+                }
+                Fill();
+            }
+        }
+
+        private void TableChanged(object sender, EventArgs e)
+        {
+            Fill();
         }
 
         public string DisplayMembers
@@ -382,12 +410,13 @@ namespace DevComponents.DotNetBar.Controls
         private void Fill()
         {
             Items.Clear();
-            DataTable table = dataSource as DataTable ?? (dataSource as DataView)?.Table;
             if (table == null)
                 return;
             string[] columns = displayMembers.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (DataRow data in table.Rows)
             {
+                if (data.RowState == DataRowState.Deleted)
+                    continue;
                 List<string> parts = new List<string>();
                 foreach (string column in columns)
                 {

@@ -174,6 +174,37 @@ namespace WelriRix.Tests
         }
 
         [Fact]
+        public void TheWorkerPickerListsTheChosenUnitsWorkersAndNoneForAnEmptyUnit()
+        {
+            // A unit with no workers yet, and RULA opened again to list it.
+            form.Close();
+            Db.Run(Db.Main, "INSERT INTO tblStations (vName) VALUES ('انبار')");
+            Ui.Click(main, "tsRula_Click");
+            rula1_f again = main.MdiChildren.OfType<rula1_f>().Single();
+            ComboBoxEx stations = Ui.Get<ComboBoxEx>(again, "cboxStations");
+            ComboTree workers = Ui.Get<ComboTree>(again, "ctreeWorkers");
+            stations.SelectedIndex = 0;
+            Assert.Single(workers.Items);
+            stations.SelectedIndex = 1;
+            Assert.Empty(workers.Items);
+            stations.SelectedIndex = 0;
+            workers.SelectedIndex = 0;
+            Assert.Equal(Posture.Meli, Ui.Get<LabelX>(again, "lblMeli").Text);
+            again.Close();
+        }
+
+        [Fact]
+        public void OpeningTheResultTabMovesTheKeyboardFromTheHiddenPickerToTheCommentBox()
+        {
+            Posture.ChooseWorker(form);
+            ComboTree workers = Ui.Get<ComboTree>(form, "ctreeWorkers");
+            Assert.True(workers.Focus());
+            Assess("radbBazo1", "radbSaed1", "radbMoch1", "radbPichesh1", "radbGardan1", "radbTaneh1", "radbPa1", "radbFreq3", "radbForce1");
+            Assert.False(workers.Focused);
+            Assert.True(Ui.Get<RichTextBox>(form, "rtbComment").Focused);
+        }
+
+        [Fact]
         public void ASupportedArmInTheNeutralRangeKeepsItsScoreOfOne()
         {
             Posture.ChooseWorker(form);
