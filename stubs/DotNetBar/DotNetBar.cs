@@ -200,7 +200,8 @@ namespace DevComponents.DotNetBar
             get { return selectedTab; }
             set
             {
-                // The focus moves into the panel shown, so that the keyboard is not left on a hidden control.
+                // The keyboard moves to the tab strip rather than stay on a control of a hidden panel; moving it
+                // into the panel shown would check a radio button there that takes it.
                 bool hadFocus = ContainsFocus;
                 selectedTab = value;
                 selectedTabIndex = Tabs.IndexOf(value);
@@ -210,7 +211,7 @@ namespace DevComponents.DotNetBar
                         tab.AttachedControl.Visible = tab == value;
                 }
                 value?.AttachedControl?.BringToFront();
-                if (hadFocus && (value?.AttachedControl == null || !value.AttachedControl.SelectNextControl(null, true, true, true, true)))
+                if (hadFocus)
                     Focus();
                 Invalidate();
             }

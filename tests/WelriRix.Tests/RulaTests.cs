@@ -194,14 +194,14 @@ namespace WelriRix.Tests
         }
 
         [Fact]
-        public void OpeningTheResultTabMovesTheKeyboardFromTheHiddenPickerToTheCommentBox()
+        public void OpeningTheResultTabTakesTheKeyboardFromTheHiddenPicker()
         {
             Posture.ChooseWorker(form);
             ComboTree workers = Ui.Get<ComboTree>(form, "ctreeWorkers");
             Assert.True(workers.Focus());
             Assess("radbBazo1", "radbSaed1", "radbMoch1", "radbPichesh1", "radbGardan1", "radbTaneh1", "radbPa1", "radbFreq3", "radbForce1");
             Assert.False(workers.Focused);
-            Assert.True(Ui.Get<RichTextBox>(form, "rtbComment").Focused);
+            Assert.True(Ui.Get<DevComponents.DotNetBar.TabControl>(form, "tabsRula").Focused);
         }
 
         [Fact]
