@@ -29,7 +29,7 @@ namespace WelriRix.Ergo
                     case "loadStations":
                         OleDbCommand cmd = new OleDbCommand("SELECT vName FROM tblStations", this.WelriRixDB);
                         OleDbDataAdapter ad = new OleDbDataAdapter(cmd);
-                        if (ad != null)
+                        if (cmd.ExecuteScalar() != null)
                         {
                             // Fill adds to the rows already in the table, so clearing first keeps
                             // repeated loads from piling up duplicate stations.
@@ -53,12 +53,11 @@ namespace WelriRix.Ergo
                         cmd1.Parameters.AddWithValue("@vStations", this.cboxStations.Text);
                         OleDbDataAdapter ad1 = new OleDbDataAdapter(cmd1);
 
-                        if (ad1 != null)
+                        if (cmd1.ExecuteScalar() != null)
                         {
                             this.dtWorkers.Clear();
                             ad1.Fill(this.dtWorkers);
-                            // With zero rows, the tree's binding and Enabled state are left as
-                            // they were.
+                            // A station with no workers takes the else below, which disables the tree.
                             if (this.dtWorkers.Rows.Count != 0)
                             {
                                 this.ctreeWorkers.DataSource = this.dtWorkers;
@@ -73,6 +72,7 @@ namespace WelriRix.Ergo
                         }
                         else
                         {
+                            this.dtWorkers.Clear();
                             this.ctreeWorkers.Enabled = false;
                             MessageBox.Show(
                                 "اطلاعات شاغلین وجود نداشت\nلطفا شاغلین خود را اضافه نمایید. ",
@@ -111,10 +111,11 @@ namespace WelriRix.Ergo
                         break;
                     case "account":
                         // Only the account row with ID 1 is read. With several rows the last one
-                        // read would win; with none, the Acc fields keep their earlier values.
+                        // read would win; with none, the user is told and the Acc fields keep
+                        // their earlier values.
                         OleDbCommand cmdAccount = new OleDbCommand("SELECT * FROM tblAccount WHERE ID=1", this.WelriRixDB);
                         OleDbDataReader dreq = cmdAccount.ExecuteReader();
-                        if (dreq != null)
+                        if (dreq.HasRows)
                         {
                             while (dreq.Read())
                             {

@@ -278,10 +278,10 @@ namespace WelriRix.Ergo
                 {
                     #region A
 
+                    // Every part starts again from 0 on each run, so a part whose radio buttons are
+                    // all unchecked scores only its ticks, and no tick adds onto the last run's total.
+                    ertefah = omgh = tekyeh = poshti = monitor = tel = mouse = keyboard = 0;
                     #region H
-                    // Only a checked radio button resets the value. If none in the group is
-                    // checked, the value from the previous run (0 on the first run) stays, and the
-                    // checkbox additions below build on it.
                     if (radbH1.Checked) { ertefah = 1; }
                     if (radbH2.Checked) { ertefah = 2; }
                     // H2 and H3 both score 2.
@@ -446,8 +446,7 @@ namespace WelriRix.Ergo
 
                     #region Keyboard
 
-                    // Keyboard has a single radio button, so with it unchecked the base stays at
-                    // its previous value.
+                    // Keyboard has a single radio button, so with it unchecked the base stays 0.
                     if (radbKeyboard.Checked) { keyboard = 1; }
 
 
@@ -519,9 +518,9 @@ namespace WelriRix.Ergo
                     // raise the table value by one.
                     avalue = at[ertefah + omgh - 2, tekyeh + poshti - 2] + time1;
                     // There is no offset here. tel 1 with ttel -1 reads row 0, and monitor 3 with
-                    // tmon 1 reads column 4. An index outside the 7 x 8 table throws and lands in
-                    // the catch below.
-                    bvalue = bt[tel + ttel, monitor + tmon];
+                    // tmon 1 reads column 4. The monitor's highest sum, 7 with tmon 1, reads the
+                    // last column, 7; a row outside the 7 x 8 table throws and lands in the catch below.
+                    bvalue = bt[tel + ttel, Math.Min(monitor + tmon, 7)];
                     // With ct at 8 x 8, the row mouse + tmos and the column keyboard + tkey must
                     // each stay between 0 and 7. For example, keyboard 6 with tkey 1 gives 7,
                     // the last column.
@@ -598,14 +597,15 @@ namespace WelriRix.Ergo
         /// </summary>
         private void miPicture_Click(object sender, EventArgs e)
         {
+            Bitmap bitmap = null; Graphics g = null;
             try
             {
                 dataWorker("account");
                 // The template is loaded as a bitmap even though the file has a .dll name. The
                 // drawing coordinates below are fixed pixel positions on that template.
                 string WaveFolder = Application.StartupPath.ToString() + "/ergo/rosa.dll";
-                Bitmap bitmap = new Bitmap(WaveFolder);
-                Graphics g = Graphics.FromImage(bitmap);
+                bitmap = new Bitmap(WaveFolder);
+                g = Graphics.FromImage(bitmap);
                 Font myFont = new Font("Tahoma", 10f, System.Drawing.FontStyle.Bold);
                 Font TxtFont = new Font("Tahoma", 10f, System.Drawing.FontStyle.Regular);
                 // The text is right-to-left and centred on each point, so every Point is the
@@ -664,13 +664,15 @@ namespace WelriRix.Ergo
                     System.Diagnostics.Process.Start(filename);
                 }
 
-                // The graphics and bitmap are released whether or not the dialog was confirmed.
+                // The graphics and bitmap are released whether or not the dialog was confirmed,
+                // and by the catch when a step fails.
                 g.Dispose();
                 bitmap.Dispose();
 
             }
             catch (Exception)
             {
+                g?.Dispose(); bitmap?.Dispose();
                 MessageBox.Show("نرم افزار امکان ذخیره خروجی در مکان انختاب شده را ندارد. لطفا مجدد در مسیر دیگری ذخیره فرمایید.", "عدم ذخیره سازی");
             }
         }

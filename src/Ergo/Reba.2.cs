@@ -31,7 +31,7 @@ namespace WelriRix.Ergo
 
                         // Create the DataAdapter
                         var adapt = new OleDbDataAdapter(comm);
-                        if (adapt != null)
+                        if (comm.ExecuteScalar() != null)
                         {
                             // Fill appends to the rows already in the table, so it is cleared
                             // first to avoid listing stations twice.
@@ -54,13 +54,11 @@ namespace WelriRix.Ergo
 
                         // Create the DataAdapter
                         var adapt2 = new OleDbDataAdapter(comm2);
-                        if (adapt2 != null)
+                        if (comm2.ExecuteScalar() != null)
                         {
                             dtWorkers.Clear();
                             adapt2.Fill(dtWorkers);
-                            // With zero rows the tree's binding and enabled state stay as they
-                            // were. Because dtWorkers was cleared above, a tree already bound to
-                            // it shows an empty list.
+                            // A station with no workers takes the else below, which disables the tree.
                             if (dtWorkers.Rows.Count > 0)
                             {
                                 //combobox
@@ -74,6 +72,7 @@ namespace WelriRix.Ergo
                         }
                         else
                         {
+                            dtWorkers.Clear();
                             ctreeWorkers.Enabled = false;
                             MessageBox.Show("اطلاعات شاغلین وجود نداشت\nلطفا شاغلین خود را اضافه نمایید. ", "بارگذاری ناموافق", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }                        
@@ -110,12 +109,12 @@ namespace WelriRix.Ergo
                         break;
                     case "account":
                         // Only the account row with ID 1 is read. If several rows came back, the
-                        // last one read would win; if none do, AccName, AccJob and AccDepatment
-                        // keep their earlier values.
+                        // last one read would win; if none do, the user is told and AccName,
+                        // AccJob and AccDepatment keep their earlier values.
                         var comac = new OleDbCommand("SELECT * FROM tblAccount WHERE ID=1", this.WelriRixDB);
 
                         var readac = comac.ExecuteReader();
-                        if(readac != null)
+                        if(readac.HasRows)
                         {
                             while (readac.Read())
                             {

@@ -241,11 +241,10 @@ namespace WelriRix.Ergo
                 #region AccountsEmployees
                 OleDbCommand sqlCommanda = new OleDbCommand("SELECT * FROM tblAccount WHERE ID=1", WelriRixDB);
                 System.Data.OleDb.OleDbDataReader LogDataReader = sqlCommanda.ExecuteReader();
-                if (LogDataReader != null)
+                if (LogDataReader.HasRows)
                 {
                     // If several rows match, the loop keeps the last one. If no row matches, the
-                    // fields are not assigned, so they keep whatever values an earlier print left
-                    // in them.
+                    // else below tells the user.
                     while (LogDataReader.Read())
                     {
                         AccName = LogDataReader["vName"].ToString();
@@ -259,8 +258,9 @@ namespace WelriRix.Ergo
                 System.Data.OleDb.OleDbDataReader DataReader = sqlCommand.ExecuteReader();
                 if (DataReader != null)
                 {
-                    // The same rule applies here. A national code with no worker row leaves the
-                    // name, station, age and hour from the previous lookup in place.
+                    // A national code with no worker row (a worker since deleted) prints empty
+                    // fields, not the previous lookup's name, station, age and hour.
+                    vName = vFamily = vStation = vAge = vHour = string.Empty;
                     while (DataReader.Read())
                     {
                         vName = DataReader["vName"].ToString();
@@ -292,77 +292,85 @@ namespace WelriRix.Ergo
         }
 
         /// <summary>
-        /// The record is taken from CurrentRow, not from e.RowIndex. Cells[0] is the ID column,
+        /// The clicked row (e.RowIndex) is made current, as a right-click does not move it, and the
+        /// record is then taken from CurrentRow; a header click does nothing. Cells[0] is the ID column,
         /// which is the first column added to every grid in the designer.
         /// </summary>
         private void dgvRula_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
+                dgvRula.CurrentCell = dgvRula.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 MenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
                 // recoredID and tblTarget are set together. Delete and print both rely on the
                 // pair, which identifies one record in one table.
-                recoredID = Convert.ToInt16(dgvRula.CurrentRow.Cells[0].Value);
+                recoredID = Convert.ToInt32(dgvRula.CurrentRow.Cells[0].Value);
                 tblTarget = "tblRula";
             }
         }
 
         private void dgvRosa_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
+                dgvRosa.CurrentCell = dgvRosa.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 MenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
                 // Cells[0] here is the designer column named ID, bound to the ID field.
-                recoredID = Convert.ToInt16(dgvRosa.CurrentRow.Cells[0].Value);
+                recoredID = Convert.ToInt32(dgvRosa.CurrentRow.Cells[0].Value);
                 tblTarget = "tblRosa";
             }
         }
         private void dgvReba_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
+                dgvReba.CurrentCell = dgvReba.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 MenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-                recoredID = Convert.ToInt16(dgvReba.CurrentRow.Cells[0].Value);
+                recoredID = Convert.ToInt32(dgvReba.CurrentRow.Cells[0].Value);
                 tblTarget = "tblReba";
             }
         }
 
         private void dgvQec_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
+                dgvQec.CurrentCell = dgvQec.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 MenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-                recoredID = Convert.ToInt16(dgvQec.CurrentRow.Cells[0].Value);
+                recoredID = Convert.ToInt32(dgvQec.CurrentRow.Cells[0].Value);
                 tblTarget = "tblQec";
             }
         }
 
         private void dgvNiosh_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
+                dgvNiosh.CurrentCell = dgvNiosh.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 MenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-                recoredID = Convert.ToInt16(dgvNiosh.CurrentRow.Cells[0].Value);
+                recoredID = Convert.ToInt32(dgvNiosh.CurrentRow.Cells[0].Value);
                 tblTarget = "tblNiosh";
             }
         }
 
         private void dgvWisha_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
+                dgvWisha.CurrentCell = dgvWisha.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 MenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-                recoredID = Convert.ToInt16(dgvWisha.CurrentRow.Cells[0].Value);
+                recoredID = Convert.ToInt32(dgvWisha.CurrentRow.Cells[0].Value);
                 tblTarget = "tblWisha";
             }
         }
 
         private void dgvWorkload_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
+                dgvWorkload.CurrentCell = dgvWorkload.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 MenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-                recoredID = Convert.ToInt16(dgvWorkload.CurrentRow.Cells[0].Value);
+                recoredID = Convert.ToInt32(dgvWorkload.CurrentRow.Cells[0].Value);
                 tblTarget = "tblWorkload";
             }
         }

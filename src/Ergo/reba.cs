@@ -683,6 +683,7 @@ namespace WelriRix.Ergo
 
 		private void miPicture_Click(object sender, EventArgs e)
 		{
+			Bitmap bitmap = null; Graphics graphics = null;
 			try
 			{
 				// Runs before drawing, because AccName and AccDepatment are drawn from fields
@@ -690,8 +691,8 @@ namespace WelriRix.Ergo
 				dataWorker("account");
 				// The report template is read as a bitmap from this path, whatever its extension.
 				string filename = Application.StartupPath.ToString() + "/ergo/reba.dll";
-				Bitmap bitmap = new Bitmap(filename);
-				Graphics graphics = Graphics.FromImage(bitmap);
+				bitmap = new Bitmap(filename);
+				graphics = Graphics.FromImage(bitmap);
 				Font font = new Font("Tahoma", 10f, FontStyle.Bold);
 				Font font2 = new Font("Tahoma", 10f, FontStyle.Regular);
 				// Right-to-left with centre alignment, so each Point below is the centre of its
@@ -737,6 +738,7 @@ namespace WelriRix.Ergo
 			}
 			catch (Exception)
 			{
+				graphics?.Dispose(); bitmap?.Dispose();
 				MessageBox.Show("نرم افزار امکان ذخیره خروجی در مکان انختاب شده را ندارد. لطفا مجدد در مسیر دیگری ذخیره فرمایید.", "عدم ذخیره سازی");
 			}
 		}

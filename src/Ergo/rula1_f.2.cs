@@ -221,6 +221,7 @@ namespace WelriRix.Ergo
 
         private void miPicture_Click(object sender, EventArgs e)
         {
+            Bitmap picturesave = null; Graphics graph = null;
             try
             {
                 // This is called before AccName and AccDepatment are drawn onto the template.
@@ -229,8 +230,8 @@ namespace WelriRix.Ergo
                 string path = Application.StartupPath.ToString() + "/ergo/rula.dll";
                 // new Bitmap keeps the template file locked until picturesave is disposed, so
                 // saving over the template path fails and ends in the catch below.
-                Bitmap picturesave = new Bitmap(path);
-                Graphics graph = Graphics.FromImage(picturesave);
+                picturesave = new Bitmap(path);
+                graph = Graphics.FromImage(picturesave);
 
                 Font boldfont = new Font("Tahoma", 10, FontStyle.Bold);
                 Font regfont = new Font("Tahoma", 10, FontStyle.Regular);
@@ -285,6 +286,7 @@ namespace WelriRix.Ergo
             }
             catch (Exception ex)
             {
+                graph?.Dispose(); picturesave?.Dispose();
                 MessageBox.Show("نرم افزار امکان ذخیره خروجی در مکان انختاب شده را ندارد. لطفا مجدد در مسیر دیگری ذخیره فرمایید.", "عدم ذخیره سازی");
             }
         }

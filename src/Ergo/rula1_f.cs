@@ -84,7 +84,7 @@ namespace WelriRix.Ergo
                     case "loadStations":
                         OleDbCommand selectStation = new OleDbCommand("SELECT vName FROM tblStations", WelriRixDB);
                         OleDbDataAdapter da = new OleDbDataAdapter(selectStation);
-                        if (da != null)
+                        if (selectStation.ExecuteScalar() != null)
                         {
                             // Clearing before Fill stops rows from earlier calls accumulating in
                             // the reused table.
@@ -99,7 +99,7 @@ namespace WelriRix.Ergo
                         OleDbCommand selectWorkers = new OleDbCommand("SELECT * FROM tblWorkers WHERE vStations=@vStations", WelriRixDB);
                         selectWorkers.Parameters.AddWithValue("@vStations", cboxStations.Text);
                         OleDbDataAdapter df = new OleDbDataAdapter(selectWorkers);
-                        if (df != null)
+                        if (selectWorkers.ExecuteScalar() != null)
                         {
                             dtWorkers.Clear(); df.Fill(dtWorkers);
                             if (dtWorkers.Rows.Count != 0)
@@ -114,6 +114,7 @@ namespace WelriRix.Ergo
                         }
                         else
                         {
+                            dtWorkers.Clear();
                             ctreeWorkers.Enabled = false;
                             MessageBox.Show("اطلاعات شاغلین وجود نداشت\nلطفا شاغلین خود را اضافه نمایید. ", "بارگذاری ناموافق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); break;
                         }
@@ -143,10 +144,10 @@ namespace WelriRix.Ergo
                         break;
                     case "account":
                         // Always reads the account with ID 1. The loop keeps the last row read,
-                        // and with no row the fields keep their previous values.
+                        // and with no row the user is told and the fields keep their previous values.
                         OleDbCommand sr = new OleDbCommand("SELECT * FROM tblAccount WHERE ID=1", WelriRixDB);
                         OleDbDataReader dr = sr.ExecuteReader();
-                        if (dr != null)
+                        if (dr.HasRows)
                         {
                             while (dr.Read())
                             {

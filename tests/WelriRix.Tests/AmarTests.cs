@@ -95,11 +95,11 @@ namespace WelriRix.Tests
 
         private static string Tab(frmAmar form, string name) => Ui.Get<DevComponents.DotNetBar.TabItem>(form, name).Text;
 
-        /// <summary>Right-clicks row of grid, as a user does before the menu's print or delete.</summary>
+        /// <summary>Right-clicks row of grid, as a user does before the menu's print or delete
+        /// (a right-click leaves the grid's current row where it was).</summary>
         private static void RightClick(frmAmar form, string grid, int row)
         {
             DataGridView g = Grid(form, grid);
-            g.CurrentCell = g.Rows[row].Cells[1];
             Ui.Call(form, grid + "_CellMouseClick", g, new DataGridViewCellMouseEventArgs(1, row, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)));
             Ui.Get<ContextMenuStrip>(form, "MenuStrip1").Close();
         }

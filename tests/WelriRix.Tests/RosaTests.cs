@@ -115,10 +115,15 @@ namespace WelriRix.Tests
             Assert.False(Ui.Get<ButtonX>(form, "btnSave").Enabled);
 
             Posture.ChooseWorker(form);
-            Assess(new[] { 2, 2, 2, 2, 2 }, "radbMonitor1", "radbTel1", "radbMouse1");
+            Assess(new[] { 2, 2, 2, 2, 2 }, "radbMonitor1", "radbTel1", "chkMouse2");
             Assert.Contains(Ui.Messages, m => m.StartsWith("ارزیابی ناقص"));
             Assert.False(Ui.Get<ButtonX>(form, "btnSave").Enabled);
             Assert.Empty(Db.Query("SELECT * FROM tblRosa").Rows);
+
+            // A part left open scores its ticks alone, alike on every click: mouse 0 + pinch grip = 1.
+            Assess(new[] { 2, 2, 2, 2, 2 }, "radbH1", "radbV1", "radbArang1", "radbPoshti1");
+            Assess(new[] { 2, 2, 2, 2, 2 });
+            Assert.Equal("1", Ui.Get<LabelX>(form, "lblMouse").Text);
         }
     }
 }
