@@ -406,7 +406,12 @@ namespace WelriRix
                 // Started once the licence file is written and read: both use the one cprotection.
                 this.bgWorkerCharge.RunWorkerAsync();
                 #endregion
-                this.BackgroundImage = Image.FromFile(Application.StartupPath + "/bg.dll");
+                // The background is only decoration: a missing or unreadable picture must not end the start.
+                try
+                {
+                    this.BackgroundImage = Image.FromFile(Application.StartupPath + "/bg.dll");
+                }
+                catch { }
             }
             catch
             {
@@ -656,7 +661,7 @@ namespace WelriRix
         {
             bool b = false;
             string[] hostlist = { "google.com", "vendor-portal.example" };
-            System.Net.NetworkInformation.Ping p = new System.Net.NetworkInformation.Ping();
+            using System.Net.NetworkInformation.Ping p = new System.Net.NetworkInformation.Ping();
             System.Net.NetworkInformation.PingReply r;
             foreach (string s in hostlist)
             {

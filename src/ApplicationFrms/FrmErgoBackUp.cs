@@ -46,7 +46,7 @@ namespace WelriRix.ApplicationFrms
             dgvJob.Rows[8].Cells[0].Value = "محاسبه بار کاری به روش OEL";
             dgvJob.Rows[8].Cells[0].Style.BackColor = Color.Lime;
             // Every status starts as "adding..." and is overwritten per table once copying runs.
-            // If an exception stops the run, the tables not yet reached keep this text.
+            // If an exception stops the run, nothing is kept and every status reads as failed.
             foreach (DataGridViewRow rworw in dgvJob.Rows)
             {
                 rworw.Cells[1].Value = "در حال اضافه کردن ...";
@@ -84,6 +84,10 @@ namespace WelriRix.ApplicationFrms
                 // file goes straight to the catch, and nothing is copied.
                 WelriRixDB.Open();
                 HSErgodb.Open();
+                // All inserts run in one transaction on the main database. It is committed only at
+                // the end, so a run that stops part way adds nothing: closing the connection below
+                // rolls it back.
+                OleDbTransaction tr = WelriRixDB.BeginTransaction();
                 // Each source table is read with SELECT *, and each row becomes one parameterised
                 // INSERT on the main database. The target tables must therefore have the named
                 // columns, and the source tables must have a column for every field read by name.
@@ -93,13 +97,14 @@ namespace WelriRix.ApplicationFrms
                 {
                     // Only vName is copied, so the main database assigns its own keys to the
                     // stations instead of reusing the source ones.
-                    OleDbCommand cm = new OleDbCommand("INSERT INTO tblStations (vName) VALUES (@vName)", WelriRixDB);
+                    OleDbCommand cm = new OleDbCommand("INSERT INTO tblStations (vName) VALUES (@vName)", WelriRixDB, tr);
                     cm.Parameters.AddWithValue("@vName", drde["vName"]);
                     // The counter is overwritten on every row rather than summed, so it holds only
                     // the result of the last insert. It stays 0 when the source table has no rows,
                     // and that 0 is what selects the "none found" status below.
                     tblSt = cm.ExecuteNonQuery();
                 }
+                drde.Close();
                 // The nine blocks below all follow this same shape. Each status check tests the
                 // affected-row count of the table's final insert, not the total number of rows
                 // copied.
@@ -118,7 +123,7 @@ namespace WelriRix.ApplicationFrms
                 {
                     // OLE DB binds these parameters by position, not by name. The AddWithValue
                     // calls must stay in the same order as the VALUES list.
-                    OleDbCommand cm = new OleDbCommand("INSERT INTO tblWorkers (vName,vFamily,vMeli,vHour,vAge,vStations) VALUES (@vName,@vFamily,@vMeli,@vHour,@vAge,@vStations) ", WelriRixDB);
+                    OleDbCommand cm = new OleDbCommand("INSERT INTO tblWorkers (vName,vFamily,vMeli,vHour,vAge,vStations) VALUES (@vName,@vFamily,@vMeli,@vHour,@vAge,@vStations) ", WelriRixDB, tr);
                     cm.Parameters.AddWithValue("@vName", dr["vName"]);
                     cm.Parameters.AddWithValue("@vFamily", dr["vFamily"]);
                     cm.Parameters.AddWithValue("@vMeli", dr["vMeli"]);
@@ -127,6 +132,7 @@ namespace WelriRix.ApplicationFrms
                     cm.Parameters.AddWithValue("@vStations", dr["vStations"]);
                     tblWr = cm.ExecuteNonQuery();
                 }
+                dr.Close();
                 if (tblWr != 0)
                 {
                     dgvJob.Rows[1].Cells[1].Value = "کپی با موفقیت انجام شد.";
@@ -143,7 +149,7 @@ namespace WelriRix.ApplicationFrms
                     // The parameter order must match the column list exactly, because positional
                     // binding would otherwise put values into the wrong fields without raising an
                     // error.
-                    OleDbCommand cmRo = new OleDbCommand("INSERT INTO tblRosa (vMeli,vDate,vVchair,vHchair,vTekye,vPoshti,rChair,vMonitor,vMouse,vKeyboard,vTel,rTools,rResult,rComment,vComment) VALUES (@vMeli,@vDate,@vVchair,@vHchair,@vTekye,@vPoshti,@rChair,@vMonitor,@vMouse,@vKeyboard,@vTel,@rTools,@rResult,@rComment,@vComment)", WelriRixDB);
+                    OleDbCommand cmRo = new OleDbCommand("INSERT INTO tblRosa (vMeli,vDate,vVchair,vHchair,vTekye,vPoshti,rChair,vMonitor,vMouse,vKeyboard,vTel,rTools,rResult,rComment,vComment) VALUES (@vMeli,@vDate,@vVchair,@vHchair,@vTekye,@vPoshti,@rChair,@vMonitor,@vMouse,@vKeyboard,@vTel,@rTools,@rResult,@rComment,@vComment)", WelriRixDB, tr);
                     cmRo.Parameters.AddWithValue("@vMeli", drRosa["vMeli"]);
                     cmRo.Parameters.AddWithValue("@vDate", drRosa["vDate"]);
                     cmRo.Parameters.AddWithValue("@vVchair", drRosa["vVchair"]);
@@ -161,6 +167,7 @@ namespace WelriRix.ApplicationFrms
                     cmRo.Parameters.AddWithValue("@vComment", drRosa["vComment"]);
                     tblRosa = cmRo.ExecuteNonQuery();
                 }
+                drRosa.Close();
                 if (tblRosa != 0)
                 {
                     dgvJob.Rows[2].Cells[1].Value = "کپی با موفقیت انجام شد.";
@@ -174,7 +181,7 @@ namespace WelriRix.ApplicationFrms
                 OleDbDataReader drRula = cmRula.ExecuteReader();
                 while (drRula.Read())
                 {
-                    OleDbCommand cmRu = new OleDbCommand("INSERT INTO tblRula (vMeli,vDate,vBazo,vSaed,vMoch,vPichesh,rTableA,vGardan,vTaneh,vPah,rTableB,vActivity,vForce,rResult,rComment,vComment) VALUES (@vMeli,@vDate,@vBazo,@vSaed,@vMoch,@vPichesh,@rTableA,@vGardan,@vTaneh,@vPah,@rTableB,@vActivity,@vForce,@rResult,@rComment,@vComment)", WelriRixDB);
+                    OleDbCommand cmRu = new OleDbCommand("INSERT INTO tblRula (vMeli,vDate,vBazo,vSaed,vMoch,vPichesh,rTableA,vGardan,vTaneh,vPah,rTableB,vActivity,vForce,rResult,rComment,vComment) VALUES (@vMeli,@vDate,@vBazo,@vSaed,@vMoch,@vPichesh,@rTableA,@vGardan,@vTaneh,@vPah,@rTableB,@vActivity,@vForce,@rResult,@rComment,@vComment)", WelriRixDB, tr);
                     cmRu.Parameters.AddWithValue("@vMeli", drRula["vMeli"]);
                     cmRu.Parameters.AddWithValue("@vDate", drRula["vDate"]);
                     cmRu.Parameters.AddWithValue("@vBazo", drRula["vBazo"]);
@@ -193,6 +200,7 @@ namespace WelriRix.ApplicationFrms
                     cmRu.Parameters.AddWithValue("@vComment", drRula["vComment"]);
                     tblRula = cmRu.ExecuteNonQuery();
                 }
+                drRula.Close();
                 if (tblRula != 0)
                 {
                     dgvJob.Rows[3].Cells[1].Value = "کپی با موفقیت انجام شد.";
@@ -206,7 +214,7 @@ namespace WelriRix.ApplicationFrms
                 OleDbDataReader drReba = cmReba.ExecuteReader();
                 while (drReba.Read())
                 {
-                    OleDbCommand cmRe = new OleDbCommand("INSERT INTO tblReba (vMeli,vDate,vTaneh,vGardan,vPah,rTableA,vBazo,vSaed,vMoch,vPichesh,rTableB,vActivity,vForce,vChangesh,rResult,rLevel,rDanger,rComment,vComment) VALUES (@vMeli,@vDate,@vTaneh,@vGardan,@vPah,@rTableA,@vBazo,@vSaed,@vMoch,@vPichesh,@rTableB,@vActivity,@vForce,@vChangesh,@rResult,@rLevel,@rDanger,@rComment,@vComment)", WelriRixDB);
+                    OleDbCommand cmRe = new OleDbCommand("INSERT INTO tblReba (vMeli,vDate,vTaneh,vGardan,vPah,rTableA,vBazo,vSaed,vMoch,vPichesh,rTableB,vActivity,vForce,vChangesh,rResult,rLevel,rDanger,rComment,vComment) VALUES (@vMeli,@vDate,@vTaneh,@vGardan,@vPah,@rTableA,@vBazo,@vSaed,@vMoch,@vPichesh,@rTableB,@vActivity,@vForce,@vChangesh,@rResult,@rLevel,@rDanger,@rComment,@vComment)", WelriRixDB, tr);
                     cmRe.Parameters.AddWithValue("@vMeli", drReba["vMeli"]);
                     cmRe.Parameters.AddWithValue("@vDate", drReba["vDate"]);
                     cmRe.Parameters.AddWithValue("@vTaneh", drReba["vTaneh"]);
@@ -228,6 +236,7 @@ namespace WelriRix.ApplicationFrms
                     cmRe.Parameters.AddWithValue("@vComment", drReba["vComment"]);
                     tblReba = cmRe.ExecuteNonQuery();
                 }
+                drReba.Close();
                 if (tblReba != 0)
                 {
                     dgvJob.Rows[4].Cells[1].Value = "کپی با موفقیت انجام شد.";
@@ -241,7 +250,7 @@ namespace WelriRix.ApplicationFrms
                 OleDbDataReader drQec = cmQec.ExecuteReader();
                 while (drQec.Read())
                 {
-                    OleDbCommand cmQe = new OleDbCommand("INSERT INTO tblQec (vMeli,vDate,vKamar,rLevelK,rResultk,vShaneh,rLevelSh,rResultSh,vMoch,rLevelM,rResultM,vGardan,rLevelG,rResultG,rResult,rLevel,rComment,vComment) VALUES (@vMeli,@vDate,@vKamar,@rLevelK,@rResultk,@vShaneh,@rLevelSh,@rResultSh,@vMoch,@rLevelM,@rResultM,@vGardan,@rLevelG,@rResultG,@rResult,@rLevel,@rComment,@vComment)", WelriRixDB);
+                    OleDbCommand cmQe = new OleDbCommand("INSERT INTO tblQec (vMeli,vDate,vKamar,rLevelK,rResultk,vShaneh,rLevelSh,rResultSh,vMoch,rLevelM,rResultM,vGardan,rLevelG,rResultG,rResult,rLevel,rComment,vComment) VALUES (@vMeli,@vDate,@vKamar,@rLevelK,@rResultk,@vShaneh,@rLevelSh,@rResultSh,@vMoch,@rLevelM,@rResultM,@vGardan,@rLevelG,@rResultG,@rResult,@rLevel,@rComment,@vComment)", WelriRixDB, tr);
                     cmQe.Parameters.AddWithValue("@vMeli", drQec["vMeli"]);
                     cmQe.Parameters.AddWithValue("@vDate", drQec["vDate"]);
                     cmQe.Parameters.AddWithValue("@vKamar", drQec["vKamar"]);
@@ -262,6 +271,7 @@ namespace WelriRix.ApplicationFrms
                     cmQe.Parameters.AddWithValue("@vComment", drQec["vComment"]);
                     tblQec = cmQe.ExecuteNonQuery();
                 }
+                drQec.Close();
                 if (tblQec != 0)
                 {
                     dgvJob.Rows[5].Cells[1].Value = "کپی با موفقیت انجام شد.";
@@ -275,7 +285,7 @@ namespace WelriRix.ApplicationFrms
                 OleDbDataReader drWisha = cmWisha.ExecuteReader();
                 while (drWisha.Read())
                 {
-                    OleDbCommand cmWi = new OleDbCommand("INSERT INTO tblWisha (vMeli,vDate,vWeight,vFreq,vHour,vRot,rRWL,rComment,vComment) VALUES (@vMeli,@vDate,@vWeight,@vFreq,@vHour,@vRot,@rRWL,@rComment,@vComment)", WelriRixDB);
+                    OleDbCommand cmWi = new OleDbCommand("INSERT INTO tblWisha (vMeli,vDate,vWeight,vFreq,vHour,vRot,rRWL,rComment,vComment) VALUES (@vMeli,@vDate,@vWeight,@vFreq,@vHour,@vRot,@rRWL,@rComment,@vComment)", WelriRixDB, tr);
                     cmWi.Parameters.AddWithValue("@vMeli", drWisha["vMeli"]);
                     cmWi.Parameters.AddWithValue("@vDate", drWisha["vDate"]);
                     cmWi.Parameters.AddWithValue("@vWeight", drWisha["vWeight"]);
@@ -287,6 +297,7 @@ namespace WelriRix.ApplicationFrms
                     cmWi.Parameters.AddWithValue("@vComment", drWisha["vComment"]);
                     tblWisha = cmWi.ExecuteNonQuery();
                 }
+                drWisha.Close();
                 if (tblWisha != 0)
                 {
                     dgvJob.Rows[6].Cells[1].Value = "کپی با موفقیت انجام شد.";
@@ -300,7 +311,7 @@ namespace WelriRix.ApplicationFrms
                 OleDbDataReader drNiosh = cmNiosh.ExecuteReader();
                 while (drNiosh.Read())
                 {
-                    OleDbCommand cmNi = new OleDbCommand("INSERT INTO tblNiosh (vMeli,vDate,vState,vWeight,vHM,vVM,vDM,vAM,vFM,vCM,rRWL,rLI,rComment,vComment) VALUES (@vMeli,@vDate,@vState,@vWeight,@vHM,@vVM,@vDM,@vAM,@vFM,@vCM,@rRWL,@rLI,@rComment,@vComment)", WelriRixDB);
+                    OleDbCommand cmNi = new OleDbCommand("INSERT INTO tblNiosh (vMeli,vDate,vState,vWeight,vHM,vVM,vDM,vAM,vFM,vCM,rRWL,rLI,rComment,vComment) VALUES (@vMeli,@vDate,@vState,@vWeight,@vHM,@vVM,@vDM,@vAM,@vFM,@vCM,@rRWL,@rLI,@rComment,@vComment)", WelriRixDB, tr);
                     cmNi.Parameters.AddWithValue("@vMeli", drNiosh["vMeli"]);
                     cmNi.Parameters.AddWithValue("@vDate", drNiosh["vDate"]);
                     cmNi.Parameters.AddWithValue("@vState", drNiosh["vState"]);
@@ -317,6 +328,7 @@ namespace WelriRix.ApplicationFrms
                     cmNi.Parameters.AddWithValue("@vComment", drNiosh["vComment"]);
                     tblNiosh = cmNi.ExecuteNonQuery();
                 }
+                drNiosh.Close();
                 if (tblNiosh != 0)
                 {
                     dgvJob.Rows[7].Cells[1].Value = "کپی با موفقیت انجام شد.";
@@ -330,7 +342,7 @@ namespace WelriRix.ApplicationFrms
                 OleDbDataReader drWorka = cmWorka.ExecuteReader();
                 while (drWorka.Read())
                 {
-                    OleDbCommand cmWo = new OleDbCommand("INSERT INTO tblWorkload (vMeli,vDate,vAge,vRHR,vHR,rMWHR,rComment,vComment) VALUES (@vMeli,@vDate,@vAge,@vRHR,@vHR,@rMWHR,@rComment,@vComment)", WelriRixDB);
+                    OleDbCommand cmWo = new OleDbCommand("INSERT INTO tblWorkload (vMeli,vDate,vAge,vRHR,vHR,rMWHR,rComment,vComment) VALUES (@vMeli,@vDate,@vAge,@vRHR,@vHR,@rMWHR,@rComment,@vComment)", WelriRixDB, tr);
                     cmWo.Parameters.AddWithValue("@vMeli", drWorka["vMeli"]);
                     cmWo.Parameters.AddWithValue("@vDate", drWorka["vDate"]);
                     cmWo.Parameters.AddWithValue("@vAge", drWorka["vAge"]);
@@ -341,6 +353,7 @@ namespace WelriRix.ApplicationFrms
                     cmWo.Parameters.AddWithValue("@vComment", drWorka["vComment"]);
                     tblWorka = cmWo.ExecuteNonQuery();
                 }
+                drWorka.Close();
                 if (tblWorka != 0)
                 {
                     dgvJob.Rows[8].Cells[1].Value = "کپی با موفقیت انجام شد.";
@@ -351,19 +364,32 @@ namespace WelriRix.ApplicationFrms
                     dgvJob.Rows[8].Cells[1].Value = "موردی یافت نشد";
                 }
                 // This delete is reached only when every copy above finished without an exception,
-                // so a failed run leaves the source stations untouched and the copy can be
-                // repeated. Only tblStations is cleared in the source file; the other source
-                // tables keep their rows, so running the form again on the same file inserts those
-                // rows a second time.
-                OleDbCommand cmRemove = new OleDbCommand("DELETE * FROM tblStations", HSErgodb);
-                cmRemove.ExecuteNonQuery();
+                // so a failed run leaves the source untouched and the copy can be repeated. Every
+                // source table is cleared, in one transaction on the source file, so running the
+                // form again on the same file finds nothing to insert a second time. The main
+                // database commits first: should the source's commit fail, the rows are kept in
+                // both files rather than lost from both.
+                OleDbTransaction trErgo = HSErgodb.BeginTransaction();
+                foreach (string tbl in new[] { "tblStations", "tblWorkers", "tblRosa", "tblRula", "tblReba", "tblQec", "tblWisha", "tblNiosh", "tblWorkload" })
+                {
+                    OleDbCommand cmRemove = new OleDbCommand("DELETE * FROM " + tbl, HSErgodb, trErgo);
+                    cmRemove.ExecuteNonQuery();
+                }
+                tr.Commit();
+                trErgo.Commit();
             }
             catch (Exception F)
             {
+                // The inserts are rolled back, so no table may still read as copied.
+                foreach (DataGridViewRow rworw in dgvJob.Rows)
+                {
+                    rworw.Cells[1].Value = "ناموفق";
+                    rworw.Cells[1].Style.BackColor = Color.Empty;
+                }
                 MessageBox.Show("خواندن فایل دیتابیس ارگونومی با خطا مواجهه گردید.\nاین مشکل را می توانید به سازنده گزارش نمایید.\n" + F.HResult.ToString() + "\n" + F.Message, "ناموفق", MessageBoxButtons.OK, MessageBoxIcon.Error,MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             }
             // Everything from here on runs after both success and failure, so the form is always
-            // left usable and both connections are closed.
+            // left usable and both connections are closed (rolling back what was not committed).
             dgvJob.ClearSelection();
             WelriRixDB.Close();
             // The source connection is checked for null before it is closed, because it is only

@@ -57,6 +57,21 @@ namespace System.Data.OleDb
         }
 
         public void Dispose() => Close();
+
+        public OleDbTransaction BeginTransaction() => new OleDbTransaction(Inner.BeginTransaction());
+    }
+
+    // Closing the connection rolls back a transaction that was not committed.
+    public sealed class OleDbTransaction
+    {
+        internal readonly SqliteTransaction Inner;
+
+        internal OleDbTransaction(SqliteTransaction transaction)
+        {
+            Inner = transaction;
+        }
+
+        public void Commit() => Inner.Commit();
     }
 
     public sealed class OleDbCommand : IDisposable
@@ -67,8 +82,14 @@ namespace System.Data.OleDb
             Connection = connection;
         }
 
+        public OleDbCommand(string cmdText, OleDbConnection connection, OleDbTransaction transaction) : this(cmdText, connection)
+        {
+            Transaction = transaction;
+        }
+
         public string CommandText { get; set; }
         public OleDbConnection Connection { get; set; }
+        public OleDbTransaction Transaction { get; set; }
         public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
 
         public int ExecuteNonQuery()
@@ -109,7 +130,7 @@ namespace System.Data.OleDb
             string sql = Jet.Translate(CommandText, out count);
             if (count > Parameters.Count)
                 throw new OleDbException("No value given for one or more required parameters.");
-            var command = new SqliteCommand(sql, Connection.Inner);
+            var command = new SqliteCommand(sql, Connection.Inner, Transaction?.Inner);
             for (int i = 0; i < count; i++)
                 command.Parameters.Add(new SqliteParameter("@p" + i, Parameters[i].Value ?? DBNull.Value));
             return command;

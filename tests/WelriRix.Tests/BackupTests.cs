@@ -104,5 +104,32 @@ namespace WelriRix.Tests
             Assert.Equal("(بار کاری (1", Ui.Get<DevComponents.DotNetBar.TabItem>(amar, "tabWorkload").Text);
             Assert.Equal("جعبه", Ui.Get<DataGridView>(amar, "dgvNiosh").Rows[0].Cells["svComment"].Value);
         }
+
+        [Fact]
+        public void ImportThatFailsAddsNothingAndRunningItAgainAddsNothingTwice()
+        {
+            string source = Path.Combine(folder, "ergo.dll");
+            File.Copy(Db.Main, source);
+            Db.Run(source, Db.Worker("4444444444", "زهرا"));
+            Db.Run(source, "ALTER TABLE tblWorkload RENAME TO tblOld");
+            frmBackup form = Ui.Show(new frmBackup());
+
+            FileDialogs.Answer(source);
+            Ui.Click(form, "btnErgo_Click");
+            Application.DoEvents();
+            Assert.StartsWith("ناموفق: خواندن فایل دیتابیس ارگونومی با خطا", Ui.Messages.Single());
+            Assert.Equal(0, Db.Count(Db.Main, "tblWorkers"));
+
+            Db.Run(source, "ALTER TABLE tblOld RENAME TO tblWorkload");
+            for (int i = 0; i < 2; i++)
+            {
+                FileDialogs.Answer(source);
+                Ui.Click(form, "btnErgo_Click");
+                Application.DoEvents();
+            }
+            Assert.Single(Ui.Messages);
+            Assert.Equal(1, Db.Count(Db.Main, "tblWorkers", "vMeli='4444444444'"));
+            Assert.Equal(1, Db.Count(Db.Main, "tblRosa", "vMeli='4444444444'"));
+        }
     }
 }
