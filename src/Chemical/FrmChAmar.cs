@@ -250,8 +250,8 @@ namespace WelriRix.Chemical
             {
                 foreach (DataRow row in dtTPQ.Rows)
                 {
-                    int IDtpq = Convert.ToInt16(row["ID"]);
-                    int IDdgv = Convert.ToInt16(item.Cells["vIDmade"].Value);
+                    int IDtpq = Convert.ToInt32(row["ID"]);
+                    int IDdgv = Convert.ToInt32(item.Cells["vIDmade"].Value);
                     if (IDtpq == IDdgv)
                     {
                         item.Cells["nameEn"].Value = row["nameEn"].ToString();
@@ -405,6 +405,10 @@ namespace WelriRix.Chemical
             {
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
+                    // A right-click does not move the current row, so the clicked row is made
+                    // current before the menu's print and delete read it.
+                    if (e.RowIndex >= 0)
+                        dgvAmar.CurrentCell = dgvAmar.Rows[e.RowIndex].Cells[e.ColumnIndex];
                     MenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
                 // CurrentRow is the row just clicked, because the grid selects full rows and
@@ -434,9 +438,10 @@ namespace WelriRix.Chemical
                 {
                     // The template is reloaded for every page so each page starts from a blank
                     // copy rather than drawing over the previous one.
-                    Bitmap bm = new Bitmap(direc);
+                    // Both are released at the end of each page, also when drawing or saving throws.
+                    using Bitmap bm = new Bitmap(direc);
 
-                    Graphics g = Graphics.FromImage(bm);
+                    using Graphics g = Graphics.FromImage(bm);
                     Font fo = new Font("Tahoma", 10, FontStyle.Bold);
                     Font fo1 = new Font("Tahoma", 10, FontStyle.Regular);
 
@@ -476,7 +481,7 @@ namespace WelriRix.Chemical
                         if (t >= dgvDetail.RowCount)
                         { break; }
                         foreach (var item in dgvDetail.Rows[t].Cells) {
-                            g.DrawString((item as DataGridViewCell).Value.ToString(), fo1, new SolidBrush(colbl),
+                            g.DrawString(Convert.ToString((item as DataGridViewCell).Value), fo1, new SolidBrush(colbl),
                                     new Point(startLocationx[(item as DataGridViewCell).ColumnIndex],
                                     startLocationy[k]), f);
                         }
@@ -494,8 +499,6 @@ namespace WelriRix.Chemical
                         bm.Save(save.ToString(), ImageFormat.Jpeg);
                         System.Diagnostics.Process.Start(save);
                     }
-                    g.Dispose();
-                    bm.Dispose();
                 }
             }
             catch (System.Exception)

@@ -74,11 +74,13 @@ public class FrmListcontent : Office2007Form
 	{
 		if (e.Button == MouseButtons.Right && dgvList.SelectedRows.Count == 1)
 		{
+			// A right-click does not move the current row, so the clicked row is made current first.
+			if (e.RowIndex >= 0)
+				dgvList.CurrentCell = dgvList.Rows[e.RowIndex].Cells[e.ColumnIndex];
 			contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-			// Cells[2] is the IDmade column, and its value is read as a 16-bit number, so an ID
-			// above 32767 throws an overflow. This value and the row index are saved for the
+			// Cells[2] is the IDmade column. This value and the row index are saved for the
 			// delete that the menu item triggers.
-			vIDMade = Convert.ToInt16(dgvList.CurrentRow.Cells[2].Value);
+			vIDMade = Convert.ToInt32(dgvList.CurrentRow.Cells[2].Value);
 			intCurrentrow = dgvList.CurrentRow.Index;
 		}
 	}

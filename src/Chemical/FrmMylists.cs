@@ -36,7 +36,7 @@ namespace WelriRix.Chemical
                         dgvMylists.DataSource = dtMylist;
                         break;
                     case "new":
-                        // Lists are numbered 1, 2, ... in order: FrmTPQ takes a list's row index + 1 as its listID.
+                        // Lists are numbered 1, 2, ... in order.
                         int listID = (int)new OleDbCommand("SELECT Count(ID) FROM tblChmylist", WelriRixDB).ExecuteScalar() + 1;
                         OleDbCommand insert = new OleDbCommand("INSERT INTO tblChmylist (listID,vname) VALUES (@listID,@vname)", WelriRixDB);
                         insert.Parameters.AddWithValue("@listID", listID);

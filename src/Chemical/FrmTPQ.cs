@@ -76,8 +76,11 @@ namespace WelriRix.Chemical
             {
                 if (dgvTPQ.SelectedRows.Count == 1)
                 {
+                    // A right-click does not move the current row, so the clicked row is made current first.
+                    if (e.RowIndex >= 0)
+                        dgvTPQ.CurrentCell = dgvTPQ.Rows[e.RowIndex].Cells[e.ColumnIndex];
                     contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-                    varID = Convert.ToInt16(dgvTPQ.CurrentRow.Cells[0].Value.ToString());
+                    varID = Convert.ToInt32(dgvTPQ.CurrentRow.Cells[0].Value.ToString());
                     varNameEn = dgvTPQ.CurrentRow.Cells[1].Value.ToString();
                     varNameFa = dgvTPQ.CurrentRow.Cells[2].Value.ToString();
                     varnameother = dgvTPQ.CurrentRow.Cells[3].Value.ToString();
@@ -269,7 +272,8 @@ namespace WelriRix.Chemical
         {
             if (tsList.SelectedIndex != -1)
             {
-                IDlistN = tsList.SelectedIndex + 1;
+                // The lists are offered in dtList's order, so the chosen row gives the list's own ID.
+                IDlistN = Convert.ToInt32(dtList.Rows[tsList.SelectedIndex]["listID"]);
                 dataWorker("checkDip");
                 if (IsFind == false)
                 {
@@ -320,6 +324,8 @@ namespace WelriRix.Chemical
                             string _Path = Application.StartupPath + "\\Chemical\\tpqdb.zip";
                             delUpdate(_Path);
                             wc.DownloadFileAsync(new Uri(decenURL), _Path);
+                            // The button stays off while the download runs; Cmplt turns it on again.
+                            return;
                         }
                         else
                         {
@@ -333,6 +339,10 @@ namespace WelriRix.Chemical
             {
                 MessageBox.Show("در انجام عملیات خطایی رخ داد\n" + ex.Message, "خطا در بروزرسانی", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            // Without a download under way the button is free for another try.
+            btnUpdate.Enabled = true;
+            if (btnUpdate.Text == "بررسی...")
+                btnUpdate.Text = "بروزرسانی";
         }
 
         private void btnComment_Click(object sender, EventArgs e)
@@ -381,7 +391,12 @@ namespace WelriRix.Chemical
             }
             catch
             {
+                // A copy that failed after the list was moved aside puts the old list back.
+                if (!File.Exists(Application.StartupPath + "\\Chemical\\tpqdb.dll") && File.Exists(old))
+                    File.Move(old, Application.StartupPath + "\\Chemical\\tpqdb.dll");
                 MessageBox.Show("در انجام عملیات خطایی رخ داد\nکد خطا:AsyncCompletedEventArgs", "خطا در بروزرسانی", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                btnUpdate.Enabled = true;
+                btnUpdate.Text = "بروزرسانی";
             }
         }
 
@@ -395,11 +410,8 @@ namespace WelriRix.Chemical
             //Copy all the files & Replaces any files with the same name
             foreach (string newPath in Directory.GetFiles(sourcePath, "*.*", SearchOption.AllDirectories))
             {
-                try
-                {
-                    File.Copy(newPath, newPath.Replace(sourcePath, targetPath), true);
-                }
-                catch { }
+                // A file that cannot be copied fails the update, which Cmplt then reports.
+                File.Copy(newPath, newPath.Replace(sourcePath, targetPath), true);
             }
         }
 
@@ -413,8 +425,12 @@ namespace WelriRix.Chemical
                 foreach (string host in hosts)
                 {
                     PingReply v = p.Send(host);
+                    // One host answering is enough, so the rest are not pinged.
                     if (v.Status == IPStatus.Success)
+                    {
                         condition = true;
+                        break;
+                    }
                 }
             }
             catch

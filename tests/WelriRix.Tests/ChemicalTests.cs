@@ -41,10 +41,11 @@ namespace WelriRix.Tests
             return main.MdiChildren.OfType<T>().Last();
         }
 
+        /// <summary>Right-clicks a row's first shown cell; as in WinForms, the current row stays where it was.</summary>
         private static void RightClick(object form, string handler, DataGridView grid, int row)
         {
-            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Ui.Call(form, handler, grid, new DataGridViewCellMouseEventArgs(1, row, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+            int column = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible).ColumnIndex;
+            Ui.Call(form, handler, grid, new DataGridViewCellMouseEventArgs(column, row, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
             Application.DoEvents();
         }
 
@@ -162,6 +163,11 @@ namespace WelriRix.Tests
             Assert.Contains("ماده انتخابی شما قبلا به لیست آزمایشگاه اضافه شده است", Ui.Messages.Single(m => m.StartsWith("اضافه کردن نا موفق")));
             Assert.Equal(new[] { "2 2 Chlorine 100", "2 1 Ammonia 500", "1 2 Chlorine 100" },
                 Db.Query("SELECT listID, IDmade, nameEn, TPQ FROM tblChlists").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+
+            // With list 1 gone, the one list offered still gets its own ID, 2.
+            Db.Run(Db.Main, "DELETE FROM tblChmylist WHERE listID = 1");
+            AddFromTpq(0, "Phosgene");
+            Assert.Equal("2 Phosgene", string.Join(" ", Db.Query("SELECT listID, nameEn FROM tblChlists WHERE IDmade = 4").Rows[0].ItemArray));
         }
 
         [Fact]
@@ -169,14 +175,22 @@ namespace WelriRix.Tests
         {
             MakeLists("انبار", "آزمایشگاه");
             AddFromTpq(1, "Chlorine", "Ammonia");
+            Db.Run(Db.Main, "INSERT INTO tblChlists (listID, IDmade, nameEn, nameFa, nameother, CAS, TPQ) VALUES (2, 40000, 'Benzene', 'بنزن', '', '71-43-2', 10000)");
             FrmMylists lists = Open<FrmMylists>("tsChmylist_Click");
             var listGrid = Ui.Get<DataGridView>(lists, "dgvMylists");
             listGrid.CurrentCell = listGrid.Rows[1].Cells["cvname"];
             Ui.Click(lists, "btnShow_Click");
             FrmListcontent content = main.MdiChildren.OfType<FrmListcontent>().Single();
             var grid = Ui.Get<DataGridView>(content, "dgvList");
-            Assert.Equal(new[] { "Chlorine", "Ammonia" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["nameEn"].Value.ToString()));
+            Assert.Equal(new[] { "Chlorine", "Ammonia", "Benzene" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["nameEn"].Value.ToString()));
             int width = content.Width;
+
+            // A substance ID past 16 bits, on a row other than the current one.
+            RightClick(content, "dgvList_CellMouseClick", grid, 2);
+            Ui.Answer(DialogResult.Yes);
+            Ui.Click(content, "tsDelete_Click");
+            Assert.Equal(new[] { "Chlorine", "Ammonia" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["nameEn"].Value.ToString()));
+            grid.CurrentCell = grid.Rows[1].Cells["nameEn"];
 
             RightClick(content, "dgvList_CellMouseClick", grid, 0);
             Ui.Answer(DialogResult.Yes);
@@ -259,6 +273,35 @@ namespace WelriRix.Tests
             Assert.Empty(Db.Query("SELECT * FROM tblChBazrasi WHERE bazrasiID=1").Rows);
             amar.Close();
             Assert.True(main.tsChAmar.Enabled);
+        }
+
+        [Fact]
+        public void HistoryPrintsAndDeletesTheRightClickedInspectionAlsoWithASubstanceNoLongerInTheTpqList()
+        {
+            MakeLists("انبار");
+            AddFromTpq(0, "Chlorine");
+            FrmBazrasi bazrasi = Open<FrmBazrasi>("tsChbazrasi_Click");
+            Ui.Get<ComboBox>(bazrasi, "cboxList").SelectedIndex = 0;
+            Ui.Get<DataGridView>(bazrasi, "dgvMavad").Rows[0].Cells["cvvalue"].Value = "250";
+            Ui.Click(bazrasi, "btnSave_Click");
+            Ui.Click(bazrasi, "btnSave_Click");
+            bazrasi.Close();
+            // Inspection 2 holds a substance the TPQ list no longer has.
+            Db.Run(Db.Main, "UPDATE tblChBazrasi SET vIDmade = 99 WHERE bazrasiID = 2");
+
+            // Inspection 1 is current; inspection 2 is right-clicked.
+            FrmChAmar amar = Open<FrmChAmar>("tsChAmar_Click");
+            var grid = Ui.Get<DataGridView>(amar, "dgvAmar");
+            grid.CurrentCell = grid.Rows[0].Cells["vdate"];
+            RightClick(amar, "dgvAmar_CellMouseClick", grid, 1);
+            string jpeg = Path.Combine(folder, "report.jpeg");
+            FileDialogs.Answer(jpeg);
+            Ui.Click(amar, "miPrint_Click");
+            Assert.True(File.Exists(jpeg));
+            Ui.Answer(DialogResult.Yes);
+            Ui.Click(amar, "miDelete_Click");
+            Assert.Equal(new[] { "1" }, Db.Query("SELECT DISTINCT bazrasiID FROM tblChBazrasi").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            amar.Close();
         }
     }
 }

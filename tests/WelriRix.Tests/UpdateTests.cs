@@ -96,5 +96,26 @@ namespace WelriRix.Tests
             Assert.Equal("1.1", tpq.TPQversion);
             tpq.Close();
         }
+
+        [Fact]
+        public void TpqUpdateThatCannotCopyAFileSaysSoAndKeepsAList()
+        {
+            FrmTPQ tpq = Ui.Show(new FrmTPQ());
+            string notes = Path.Combine(chemical, "notes.txt");
+            Directory.CreateDirectory(Path.Combine(folder, "zip"));
+            File.Copy(Path.Combine(chemical, "tpqdb.dll"), Path.Combine(folder, "zip", "tpqdb.dll"));
+            File.WriteAllText(Path.Combine(folder, "zip", "notes.txt"), "1.1");
+            ZipFile.CreateFromDirectory(Path.Combine(folder, "zip"), Path.Combine(chemical, "tpqdb.zip"));
+
+            // The list's notes are open elsewhere, so they cannot be replaced.
+            using (new FileStream(notes, FileMode.Create, FileAccess.Write, FileShare.None))
+                Ui.Call(tpq, "Cmplt", null, new AsyncCompletedEventArgs(null, false, null));
+            Assert.StartsWith("خطا در بروزرسانی", Assert.Single(Ui.Messages));
+            Assert.True(File.Exists(Path.Combine(chemical, "tpqdb.dll")));
+            File.Delete(notes);
+            File.Delete(Path.Combine(chemical, "tpqdb.zip"));
+            Directory.Delete(Path.Combine(chemical, "Update"), true);
+            tpq.Close();
+        }
     }
 }
