@@ -151,9 +151,9 @@ namespace WelriRix.Chemical
 
                     foreach (DataRow row in dtLists.Rows)
                     {
-                        // IDs are converted to Int16, so they must fit between -32768 and 32767.
-                        int listID = Convert.ToInt16(row["listID"]);
-                        int listdgv = Convert.ToInt16(item.Cells["listID"].Value);
+                        // IDs are converted to Int32, so IDs past 32767 match too.
+                        int listID = Convert.ToInt32(row["listID"]);
+                        int listdgv = Convert.ToInt32(item.Cells["listID"].Value);
 
                         if (listID == listdgv)
                         {
@@ -413,8 +413,8 @@ namespace WelriRix.Chemical
                 }
                 // CurrentRow is the row just clicked, because the grid selects full rows and
                 // allows only one selection.
-                bazrasiID = Convert.ToInt16(dgvAmar.CurrentRow.Cells["bazraziID"].Value);
-                listDetail = Convert.ToInt16(dgvAmar.CurrentRow.Cells["listID"].Value);
+                bazrasiID = Convert.ToInt32(dgvAmar.CurrentRow.Cells["bazraziID"].Value);
+                listDetail = Convert.ToInt32(dgvAmar.CurrentRow.Cells["listID"].Value);
                 // Both the list ID and the inspection ID are needed to pick the detail rows of one
                 // inspection.
                 LoadBazrasi();
