@@ -29,12 +29,11 @@ namespace WelriRix.Ergo
                     case "loadStations":
                         OleDbCommand cmd = new OleDbCommand("SELECT vName FROM tblStations", this.WelriRixDB);
                         OleDbDataAdapter ad = new OleDbDataAdapter(cmd);
-                        if (cmd.ExecuteScalar() != null)
+                        // Fill adds to the rows already in the table, so clearing first keeps
+                        // repeated loads from piling up duplicate stations.
+                        this.dtStation.Clear();
+                        if (ad.Fill(this.dtStation) != 0)
                         {
-                            // Fill adds to the rows already in the table, so clearing first keeps
-                            // repeated loads from piling up duplicate stations.
-                            this.dtStation.Clear();
-                            ad.Fill(this.dtStation);
                             this.cboxStations.DataSource = this.dtStation;
                             this.cboxStations.DisplayMember = "vName";
                         }
@@ -53,11 +52,10 @@ namespace WelriRix.Ergo
                         cmd1.Parameters.AddWithValue("@vStations", this.cboxStations.Text);
                         OleDbDataAdapter ad1 = new OleDbDataAdapter(cmd1);
 
-                        if (cmd1.ExecuteScalar() != null)
+                        this.dtWorkers.Clear();
+                        // A station with no workers takes the else below, which disables the tree.
+                        if (ad1.Fill(this.dtWorkers) != 0)
                         {
-                            this.dtWorkers.Clear();
-                            ad1.Fill(this.dtWorkers);
-                            // A station with no workers takes the else below, which disables the tree.
                             if (this.dtWorkers.Rows.Count != 0)
                             {
                                 this.ctreeWorkers.DataSource = this.dtWorkers;
@@ -72,7 +70,6 @@ namespace WelriRix.Ergo
                         }
                         else
                         {
-                            this.dtWorkers.Clear();
                             this.ctreeWorkers.Enabled = false;
                             MessageBox.Show(
                                 "اطلاعات شاغلین وجود نداشت\nلطفا شاغلین خود را اضافه نمایید. ",

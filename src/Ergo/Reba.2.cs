@@ -31,12 +31,11 @@ namespace WelriRix.Ergo
 
                         // Create the DataAdapter
                         var adapt = new OleDbDataAdapter(comm);
-                        if (comm.ExecuteScalar() != null)
+                        // Fill appends to the rows already in the table, so it is cleared
+                        // first to avoid listing stations twice.
+                        dtStation.Clear();
+                        if (adapt.Fill(dtStation) != 0)
                         {
-                            // Fill appends to the rows already in the table, so it is cleared
-                            // first to avoid listing stations twice.
-                            dtStation.Clear();
-                            adapt.Fill(dtStation);
                             //combobox
                             cboxStations.DataSource = dtStation;
                             cboxStations.DisplayMember = "vName";
@@ -54,11 +53,10 @@ namespace WelriRix.Ergo
 
                         // Create the DataAdapter
                         var adapt2 = new OleDbDataAdapter(comm2);
-                        if (comm2.ExecuteScalar() != null)
+                        dtWorkers.Clear();
+                        // A station with no workers takes the else below, which disables the tree.
+                        if (adapt2.Fill(dtWorkers) != 0)
                         {
-                            dtWorkers.Clear();
-                            adapt2.Fill(dtWorkers);
-                            // A station with no workers takes the else below, which disables the tree.
                             if (dtWorkers.Rows.Count > 0)
                             {
                                 //combobox
@@ -72,7 +70,6 @@ namespace WelriRix.Ergo
                         }
                         else
                         {
-                            dtWorkers.Clear();
                             ctreeWorkers.Enabled = false;
                             MessageBox.Show("اطلاعات شاغلین وجود نداشت\nلطفا شاغلین خود را اضافه نمایید. ", "بارگذاری ناموافق", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }                        

@@ -84,11 +84,11 @@ namespace WelriRix.Ergo
                     case "loadStations":
                         OleDbCommand selectStation = new OleDbCommand("SELECT vName FROM tblStations", WelriRixDB);
                         OleDbDataAdapter da = new OleDbDataAdapter(selectStation);
-                        if (selectStation.ExecuteScalar() != null)
+                        // Clearing before Fill stops rows from earlier calls accumulating in
+                        // the reused table.
+                        dtStation.Clear();
+                        if (da.Fill(dtStation) != 0)
                         {
-                            // Clearing before Fill stops rows from earlier calls accumulating in
-                            // the reused table.
-                            dtStation.Clear(); da.Fill(dtStation);
                             cboxStations.DataSource = dtStation;
                             cboxStations.DisplayMember = "vName";
                         }
@@ -99,9 +99,10 @@ namespace WelriRix.Ergo
                         OleDbCommand selectWorkers = new OleDbCommand("SELECT * FROM tblWorkers WHERE vStations=@vStations", WelriRixDB);
                         selectWorkers.Parameters.AddWithValue("@vStations", cboxStations.Text);
                         OleDbDataAdapter df = new OleDbDataAdapter(selectWorkers);
-                        if (selectWorkers.ExecuteScalar() != null)
+                        dtWorkers.Clear();
+                        // A station with no workers takes the else below, which disables the tree.
+                        if (df.Fill(dtWorkers) != 0)
                         {
-                            dtWorkers.Clear(); df.Fill(dtWorkers);
                             if (dtWorkers.Rows.Count != 0)
                             {
                                 ctreeWorkers.DataSource = dtWorkers;
@@ -114,7 +115,6 @@ namespace WelriRix.Ergo
                         }
                         else
                         {
-                            dtWorkers.Clear();
                             ctreeWorkers.Enabled = false;
                             MessageBox.Show("اطلاعات شاغلین وجود نداشت\nلطفا شاغلین خود را اضافه نمایید. ", "بارگذاری ناموافق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); break;
                         }
