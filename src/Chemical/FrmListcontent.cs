@@ -1,6 +1,5 @@
 namespace WelriRix.Chemical;
 
-using WelriRix.Chemical;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -59,7 +58,7 @@ public class FrmListcontent : Office2007Form
 		WelriRixDB = new OleDbConnection(cm);
 		dataWorker("load");
 		// Once, after the first load: the form loses the two hidden columns' widths and gets 10 back.
-		base.Width = base.Width - dgvList.Columns[0].Width - dgvList.Columns[1].Width + 10;
+		Width = Width - dgvList.Columns[0].Width - dgvList.Columns[1].Width + 10;
 	}
 
 	private void tsDelete_Click(object sender, EventArgs e)
@@ -89,8 +88,8 @@ public class FrmListcontent : Office2007Form
 	{
 		try
 		{
-			base.Cursor = Cursors.WaitCursor;
-			base.Enabled = false;
+			Cursor = Cursors.WaitCursor;
+			Enabled = false;
 			WelriRixDB.Open();
 			switch (job)
 			{
@@ -124,10 +123,10 @@ public class FrmListcontent : Office2007Form
 				{
 					// The delete matches on both the list and the substance, so the same substance
 					// stays in any other list it belongs to.
-					OleDbCommand oleDbCommand8 = new OleDbCommand("DELETE * FROM tblChlists WHERE listID=@listID AND IDmade=@IDmade", WelriRixDB);
-					oleDbCommand8.Parameters.AddWithValue("@listID", vlistId);
-					oleDbCommand8.Parameters.AddWithValue("@IDmade", vIDMade);
-					if (oleDbCommand8.ExecuteNonQuery() > 0)
+					OleDbCommand deleteCommand = new OleDbCommand("DELETE * FROM tblChlists WHERE listID=@listID AND IDmade=@IDmade", WelriRixDB);
+					deleteCommand.Parameters.AddWithValue("@listID", vlistId);
+					deleteCommand.Parameters.AddWithValue("@IDmade", vIDMade);
+					if (deleteCommand.ExecuteNonQuery() > 0)
 					{
 						MessageBox.Show("ماده شما با موفقیت از لیست حذف شد ", "حذف موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 					}
@@ -140,16 +139,16 @@ public class FrmListcontent : Office2007Form
 			}
 			}
 		}
-		catch (Exception ex9)
+		catch (Exception ex)
 		{
-			MessageBox.Show("بارگذاری دیتا با خطا مواجهه گردید. خطا:\n" + ex9.Message, " بارگذاری نا موفق", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+			MessageBox.Show("بارگذاری دیتا با خطا مواجهه گردید. خطا:\n" + ex.Message, " بارگذاری نا موفق", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
 		}
 		// Runs on success and on failure alike, so the cursor and the form are always restored and
 		// the connection is always closed, even after an error.
 		WelriRixDB?.Close();
-		base.Cursor = Cursors.Default;
-		base.Enabled = true;
-		base.Text = "لیست مواد موجود برای لیست شماره  " + Convert.ToString(vlistId);
+		Cursor = Cursors.Default;
+		Enabled = true;
+		Text = "لیست مواد موجود برای لیست شماره  " + Convert.ToString(vlistId);
 	}
 
 	protected override void Dispose(bool disposing)
