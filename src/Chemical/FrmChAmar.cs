@@ -403,7 +403,7 @@ namespace WelriRix.Chemical
         {
             if (dgvAmar.Rows.Count > 0)
             {
-                if (e.Button == System.Windows.Forms.MouseButtons.Right)
+                if (e.Button == MouseButtons.Right)
                 {
                     // A right-click does not move the current row, so the clicked row is made
                     // current before the menu's print and delete read it.
@@ -427,7 +427,7 @@ namespace WelriRix.Chemical
             try
             {
                 searchAcc();
-                direc = Application.StartupPath.ToString() + "/Chemical/psdreport.dll";
+                direc = Application.StartupPath + "/Chemical/psdreport.dll";
 
                 // Each report page holds 8 detail rows, so 17 rows give Ceiling(2.125) = 3 pages.
                 double n = Math.Ceiling(dgvDetail.RowCount / 8.0);
@@ -450,7 +450,6 @@ namespace WelriRix.Chemical
                         Alignment = StringAlignment.Center,
                         LineAlignment = StringAlignment.Center
                     };
-                    Color colro = Color.Red;
                     Color colbl = Color.Black;
 
                     g.SmoothingMode = SmoothingMode.AntiAlias;
@@ -480,9 +479,9 @@ namespace WelriRix.Chemical
                         // The last page may hold fewer than 8 rows.
                         if (t >= dgvDetail.RowCount)
                         { break; }
-                        foreach (var item in dgvDetail.Rows[t].Cells) {
-                            g.DrawString(Convert.ToString((item as DataGridViewCell).Value), fo1, new SolidBrush(colbl),
-                                    new Point(startLocationx[(item as DataGridViewCell).ColumnIndex],
+                        foreach (DataGridViewCell item in dgvDetail.Rows[t].Cells) {
+                            g.DrawString(Convert.ToString(item.Value), fo1, new SolidBrush(colbl),
+                                    new Point(startLocationx[item.ColumnIndex],
                                     startLocationy[k]), f);
                         }
                     }
@@ -495,13 +494,13 @@ namespace WelriRix.Chemical
                     // the next page.
                     if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
-                        var save = saveFileDialog1.FileName.ToString();
-                        bm.Save(save.ToString(), ImageFormat.Jpeg);
+                        var save = saveFileDialog1.FileName;
+                        bm.Save(save, ImageFormat.Jpeg);
                         System.Diagnostics.Process.Start(save);
                     }
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
                 MessageBox.Show("نرم افزار امکان ذخیره خروجی در مکان انختاب شده را ندارد. لطفا مجدد در مسیر دیگری ذخیره فرمایید.", "عدم ذخیره سازی");
             }
