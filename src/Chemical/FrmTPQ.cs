@@ -24,8 +24,8 @@ namespace WelriRix.Chemical
         private OleDbConnection tpqdb;
         public string cmTPQ = $@"Provider = Microsoft.ACE.OLEDB.12.0; Data Source = {System.Windows.Forms.Application.StartupPath.ToString()}\Chemical\tpqdb.dll;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
 
-        public string decenURL = string.Empty;
-        public string decenVer = "نامشخص";
+        public string downloadURL = string.Empty;
+        public string webVersion = "نامشخص";
         public string TPQversion = "نامشخص";
         public string varNameEn;
         public string varNameFa;
@@ -294,15 +294,15 @@ namespace WelriRix.Chemical
         #region other objects methodes
         public void autoComp()
         {
-            AutoCompleteStringCollection isrSource = new AutoCompleteStringCollection();
+            AutoCompleteStringCollection searchSource = new AutoCompleteStringCollection();
             foreach (DataGridViewRow row in dgvTPQ.Rows)
             {
                 foreach (DataGridViewCell cell in row.Cells)
                 {
-                    isrSource.Add(cell.Value.ToString());
+                    searchSource.Add(cell.Value.ToString());
                 }
             }
-            textbSearch.AutoCompleteCustomSource = isrSource;
+            textbSearch.AutoCompleteCustomSource = searchSource;
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
@@ -316,14 +316,14 @@ namespace WelriRix.Chemical
                 {
                     if (catchWeb() is true)
                     {
-                        if (decenVer != TPQversion)
+                        if (webVersion != TPQversion)
                         {
                             WebClient wc = new WebClient();
                             wc.DownloadFileCompleted += Cmplt;
                             wc.DownloadProgressChanged += Progress;
                             string _Path = Application.StartupPath + "\\Chemical\\tpqdb.zip";
                             delUpdate(_Path);
-                            wc.DownloadFileAsync(new Uri(decenURL), _Path);
+                            wc.DownloadFileAsync(new Uri(downloadURL), _Path);
                             // The button stays off while the download runs; Cmplt turns it on again.
                             return;
                         }
@@ -417,18 +417,18 @@ namespace WelriRix.Chemical
 
         private bool checkNet()
         {
-            bool condition = false;
+            bool answered = false;
             try
             {
                 string[] hosts = { "google.com", "updates.example" };
                 Ping p = new Ping();
                 foreach (string host in hosts)
                 {
-                    PingReply v = p.Send(host);
+                    PingReply reply = p.Send(host);
                     // One host answering is enough, so the rest are not pinged.
-                    if (v.Status == IPStatus.Success)
+                    if (reply.Status == IPStatus.Success)
                     {
-                        condition = true;
+                        answered = true;
                         break;
                     }
                 }
@@ -438,24 +438,24 @@ namespace WelriRix.Chemical
                 MessageBox.Show("اتصال شما با اینترنت با خطا مواجهه شد.\nجهت بررسی بروزرسانی لطفا اینترنت خود را متصل نمایید.", "خطا در اتصال", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            return condition;
+            return answered;
         }
 
         private bool catchWeb()
         {
-            bool cloud = false;
+            bool loaded = false;
             try
             {
                 string weberl = "https://www.updates.example/UpdatesFileHS/tpqdb.xml";
-                XDocument RecipeData = XDocument.Load(weberl);
-                cloud = true;
-                foreach (XElement westRecipes in RecipeData.Descendants("linkDown"))
+                XDocument xmlDoc = XDocument.Load(weberl);
+                loaded = true;
+                foreach (XElement linkDown in xmlDoc.Descendants("linkDown"))
                 {
-                    decenURL = westRecipes.Value.ToString();
+                    downloadURL = linkDown.Value;
                 }
-                foreach (XElement deltaRecipes in RecipeData.Descendants("version"))
+                foreach (XElement version in xmlDoc.Descendants("version"))
                 {
-                    decenVer = deltaRecipes.Value.ToString();
+                    webVersion = version.Value;
                 }
             }
             catch
@@ -463,7 +463,7 @@ namespace WelriRix.Chemical
                 MessageBox.Show("اتصال شما با وبسایت با خطا مواجهه شد.\nجهت بررسی بروزرسانی لطفا مجددا تلاش نمایید.", "خطا در اتصال", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            return cloud;
+            return loaded;
         }
         #endregion
     }
