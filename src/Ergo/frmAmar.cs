@@ -72,7 +72,7 @@ namespace WelriRix.Ergo
                     OleDbCommand sqlRulaCommand = new OleDbCommand(@"SELECT * FROM tblRula WHERE vMeli=@vMeli", WelriRixDB);
                     OleDbCommand sqlRebaCommand = new OleDbCommand(@"SELECT * FROM tblReba WHERE vMeli=@vMeli", WelriRixDB);
                     OleDbCommand sqlQecCommand = new OleDbCommand(@"SELECT * FROM tblQec WHERE vMeli=@vMeli", WelriRixDB);
-                    OleDbCommand sqlniiosCommand = new OleDbCommand(@"SELECT * FROM tblNiosh WHERE vMeli=@vMeli", WelriRixDB);
+                    OleDbCommand sqlNioshCommand = new OleDbCommand(@"SELECT * FROM tblNiosh WHERE vMeli=@vMeli", WelriRixDB);
                     OleDbCommand sqlWishaCommand = new OleDbCommand(@"SELECT * FROM tblWisha WHERE vMeli=@vMeli", WelriRixDB);
                     OleDbCommand sqlWorkloadCommand = new OleDbCommand(@"SELECT * FROM tblWorkload WHERE vMeli=@vMeli", WelriRixDB);
                     // OleDb binds parameters by position, not by name, so each command needs
@@ -81,7 +81,7 @@ namespace WelriRix.Ergo
                     sqlRulaCommand.Parameters.AddWithValue("@vMeli", vMeli);
                     sqlRebaCommand.Parameters.AddWithValue("@vMeli", vMeli);
                     sqlQecCommand.Parameters.AddWithValue("@vMeli", vMeli);
-                    sqlniiosCommand.Parameters.AddWithValue("@vMeli", vMeli);
+                    sqlNioshCommand.Parameters.AddWithValue("@vMeli", vMeli);
                     sqlWishaCommand.Parameters.AddWithValue("@vMeli", vMeli);
                     sqlWorkloadCommand.Parameters.AddWithValue("@vMeli", vMeli);
 
@@ -89,7 +89,7 @@ namespace WelriRix.Ergo
                     OleDbDataAdapter sqlRulaAdapter = new OleDbDataAdapter(sqlRulaCommand);
                     OleDbDataAdapter sqlRebaAdapter = new OleDbDataAdapter(sqlRebaCommand);
                     OleDbDataAdapter sqlQecAdapter = new OleDbDataAdapter(sqlQecCommand);
-                    OleDbDataAdapter sqlNioshAdapter = new OleDbDataAdapter(sqlniiosCommand);
+                    OleDbDataAdapter sqlNioshAdapter = new OleDbDataAdapter(sqlNioshCommand);
                     OleDbDataAdapter sqlWishaAdapter = new OleDbDataAdapter(sqlWishaCommand);
                     OleDbDataAdapter sqlWorkloadAdapter = new OleDbDataAdapter(sqlWorkloadCommand);
 
@@ -110,7 +110,7 @@ namespace WelriRix.Ergo
                     OleDbCommand sqlRulaCommand = new OleDbCommand(@"SELECT * FROM tblRula", WelriRixDB);
                     OleDbCommand sqlRebaCommand = new OleDbCommand(@"SELECT * FROM tblReba", WelriRixDB);
                     OleDbCommand sqlQecCommand = new OleDbCommand(@"SELECT * FROM tblQec", WelriRixDB);
-                    OleDbCommand sqlniiosCommand = new OleDbCommand(@"SELECT * FROM tblNiosh", WelriRixDB);
+                    OleDbCommand sqlNioshCommand = new OleDbCommand(@"SELECT * FROM tblNiosh", WelriRixDB);
                     OleDbCommand sqlWishaCommand = new OleDbCommand(@"SELECT * FROM tblWisha", WelriRixDB);
                     OleDbCommand sqlWorkloadCommand = new OleDbCommand(@"SELECT * FROM tblWorkload", WelriRixDB);
 
@@ -118,7 +118,7 @@ namespace WelriRix.Ergo
                     OleDbDataAdapter sqlRulaAdapter = new OleDbDataAdapter(sqlRulaCommand);
                     OleDbDataAdapter sqlRebaAdapter = new OleDbDataAdapter(sqlRebaCommand);
                     OleDbDataAdapter sqlQecAdapter = new OleDbDataAdapter(sqlQecCommand);
-                    OleDbDataAdapter sqlNioshAdapter = new OleDbDataAdapter(sqlniiosCommand);
+                    OleDbDataAdapter sqlNioshAdapter = new OleDbDataAdapter(sqlNioshCommand);
                     OleDbDataAdapter sqlWishaAdapter = new OleDbDataAdapter(sqlWishaCommand);
                     OleDbDataAdapter sqlWorkloadAdapter = new OleDbDataAdapter(sqlWorkloadCommand);
 
