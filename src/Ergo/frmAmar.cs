@@ -412,7 +412,7 @@ namespace WelriRix.Ergo
                         System.Drawing.Bitmap bmpRosa;
                         bmpRosa = new System.Drawing.Bitmap(direc);
                         System.Drawing.Graphics gBoardRosa = System.Drawing.Graphics.FromImage(bmpRosa);
-                        System.Drawing.Font _fontB11 = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Bold);
+                        System.Drawing.Font _fontB = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Bold);
                         System.Drawing.Font _font = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Regular);
                         System.Drawing.StringFormat _format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.DirectionRightToLeft);
                         _format.Alignment = System.Drawing.StringAlignment.Center;
@@ -424,8 +424,8 @@ namespace WelriRix.Ergo
                         // The header positions, examiner at (453,133) and (134,133) and worker at
                         // rows 223 to 258, are identical on every template. Keep them in step if a
                         // template image changes.
-                        gBoardRosa.DrawString(AccName, _fontB11, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(453, 133), _format);
-                        gBoardRosa.DrawString(AccDepatment, _fontB11, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(134, 133), _format);
+                        gBoardRosa.DrawString(AccName, _fontB, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(453, 133), _format);
+                        gBoardRosa.DrawString(AccDepatment, _fontB, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(134, 133), _format);
                         gBoardRosa.DrawString(vName + " " + vFamily, _font, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(403, 223), _format);
                         gBoardRosa.DrawString(vMeli, _font, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(110, 223), _format);
                         gBoardRosa.DrawString(vStation, _font, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(403, 255), _format);
@@ -450,7 +450,7 @@ namespace WelriRix.Ergo
                         gBoardRosa.DrawString(vTel, _font, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(305, 505), _format);
                         gBoardRosa.DrawString(vMouse, _font, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(108, 465), _format);
                         gBoardRosa.DrawString(vKeyboard, _font, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(108, 505), _format);
-                        gBoardRosa.DrawString(rResult, _fontB11, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(256, 577), _format);
+                        gBoardRosa.DrawString(rResult, _fontB, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(256, 577), _format);
                         gBoardRosa.DrawString(rComment, _font, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(335, 720), _format);
                         gBoardRosa.DrawString(vComment, _font, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(335, 865), _format);
                         #endregion
@@ -732,22 +732,22 @@ namespace WelriRix.Ergo
                         System.Drawing.Bitmap bmpQec;
                         bmpQec = new System.Drawing.Bitmap(direc);
                         System.Drawing.Graphics gBoardQec = System.Drawing.Graphics.FromImage(bmpQec);
-                        System.Drawing.Font _fontB3 = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Bold);
-                        System.Drawing.Font _fontR3 = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Regular);
-                        System.Drawing.StringFormat _format3 = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.DirectionRightToLeft);
-                        _format3.Alignment = System.Drawing.StringAlignment.Center;
-                        _format3.LineAlignment = System.Drawing.StringAlignment.Center;
-                        System.Drawing.Color _color3 = System.Drawing.Color.Red;
-                        System.Drawing.Color _color1_3 = System.Drawing.Color.Black;
+                        System.Drawing.Font _fontB = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Bold);
+                        System.Drawing.Font _fontR = new System.Drawing.Font("Tahoma", 10, System.Drawing.FontStyle.Regular);
+                        System.Drawing.StringFormat _format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.DirectionRightToLeft);
+                        _format.Alignment = System.Drawing.StringAlignment.Center;
+                        _format.LineAlignment = System.Drawing.StringAlignment.Center;
+                        System.Drawing.Color _color = System.Drawing.Color.Red;
+                        System.Drawing.Color _color1 = System.Drawing.Color.Black;
 
                         #region //Text
                         gBoardQec.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-                        gBoardQec.DrawString(AccName, _fontB3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(453, 133), _format3);
-                        gBoardQec.DrawString(AccDepatment, _fontB3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(134, 133), _format3);
-                        gBoardQec.DrawString(vName + " " + vFamily, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(403, 223), _format3);
-                        gBoardQec.DrawString(vMeli, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(110, 223), _format3);
-                        gBoardQec.DrawString(vStation, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(403, 255), _format3);
-                        gBoardQec.DrawString(vHour, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(110, 258), _format3);
+                        gBoardQec.DrawString(AccName, _fontB, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(453, 133), _format);
+                        gBoardQec.DrawString(AccDepatment, _fontB, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(134, 133), _format);
+                        gBoardQec.DrawString(vName + " " + vFamily, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(403, 223), _format);
+                        gBoardQec.DrawString(vMeli, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(110, 223), _format);
+                        gBoardQec.DrawString(vStation, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(403, 255), _format);
+                        gBoardQec.DrawString(vHour, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(110, 258), _format);
                         string vKamar = dgvQec.CurrentRow.Cells["qvKamar"].Value.ToString();
                         string rLevelK = dgvQec.CurrentRow.Cells["qrLevelK"].Value.ToString();
                         string rResultK = dgvQec.CurrentRow.Cells["qrResultk"].Value.ToString();
@@ -767,22 +767,22 @@ namespace WelriRix.Ergo
 
                         // The QEC regions follow a repeating pattern: score at x=284, level at
                         // x=82 on the same row, then the assessment about 28 px lower at x=284.
-                        gBoardQec.DrawString(vKamar, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(284, 349), _format3);
-                        gBoardQec.DrawString(rLevelK, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(82, 349), _format3);
-                        gBoardQec.DrawString(rResultK, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(284, 378), _format3);
-                        gBoardQec.DrawString(vShaneh, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(284, 418), _format3);
-                        gBoardQec.DrawString(rLevelSh, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(82, 418), _format3);
-                        gBoardQec.DrawString(rResultSh, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(284, 446), _format3);
-                        gBoardQec.DrawString(vMoch, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(284, 487), _format3);
-                        gBoardQec.DrawString(rLevelM, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(82, 487), _format3);
-                        gBoardQec.DrawString(rResultM, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(284, 516), _format3);
-                        gBoardQec.DrawString(vGardan, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(284, 555), _format3);
-                        gBoardQec.DrawString(rLevelG, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(82, 555), _format3);
-                        gBoardQec.DrawString(rResultG, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(284, 583), _format3);
-                        gBoardQec.DrawString(rResult, _fontB3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(419, 683), _format3);
-                        gBoardQec.DrawString(rlevel, _fontB3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(121, 683), _format3);
-                        gBoardQec.DrawString(rcomment, _fontB3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(345, 747), _format3);
-                        gBoardQec.DrawString(vMohazesh, _fontR3, new System.Drawing.SolidBrush(_color1_3), new System.Drawing.Point(342, 860), _format3);
+                        gBoardQec.DrawString(vKamar, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(284, 349), _format);
+                        gBoardQec.DrawString(rLevelK, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(82, 349), _format);
+                        gBoardQec.DrawString(rResultK, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(284, 378), _format);
+                        gBoardQec.DrawString(vShaneh, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(284, 418), _format);
+                        gBoardQec.DrawString(rLevelSh, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(82, 418), _format);
+                        gBoardQec.DrawString(rResultSh, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(284, 446), _format);
+                        gBoardQec.DrawString(vMoch, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(284, 487), _format);
+                        gBoardQec.DrawString(rLevelM, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(82, 487), _format);
+                        gBoardQec.DrawString(rResultM, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(284, 516), _format);
+                        gBoardQec.DrawString(vGardan, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(284, 555), _format);
+                        gBoardQec.DrawString(rLevelG, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(82, 555), _format);
+                        gBoardQec.DrawString(rResultG, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(284, 583), _format);
+                        gBoardQec.DrawString(rResult, _fontB, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(419, 683), _format);
+                        gBoardQec.DrawString(rlevel, _fontB, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(121, 683), _format);
+                        gBoardQec.DrawString(rcomment, _fontB, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(345, 747), _format);
+                        gBoardQec.DrawString(vMohazesh, _fontR, new System.Drawing.SolidBrush(_color1), new System.Drawing.Point(342, 860), _format);
                         #endregion
                         saveFileDialog1.FileName = vName + ' ' + vFamily;
                         if (saveFileDialog1.ShowDialog() == DialogResult.OK)
