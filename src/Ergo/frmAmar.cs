@@ -635,14 +635,14 @@ namespace WelriRix.Ergo
                         string srComment = dgvNiosh.CurrentRow.Cells["srComment"].Value.ToString();
                         string svComment = dgvNiosh.CurrentRow.Cells["svComment"].Value.ToString();
                         gBoardNiosh.DrawString(svHM, _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(397, 376), _formatR5);
-                        gBoardNiosh.DrawString(Convert.ToString(svVM), _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(62, 376), _formatR5);
-                        gBoardNiosh.DrawString(Convert.ToString(svDM), _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(397, 419), _formatR5);
-                        gBoardNiosh.DrawString(Convert.ToString(svAM), _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(62, 419), _formatR5);
+                        gBoardNiosh.DrawString(svVM, _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(62, 376), _formatR5);
+                        gBoardNiosh.DrawString(svDM, _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(397, 419), _formatR5);
+                        gBoardNiosh.DrawString(svAM, _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(62, 419), _formatR5);
                         // Every NIOSH multiplier uses the same two-column grid, with x=397 on one
                         // side and x=62 on the other, and rows at 376, 419 and 464.
-                        gBoardNiosh.DrawString(Convert.ToString(svFM), _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(397, 464), _formatR5);
-                        gBoardNiosh.DrawString(Convert.ToString(svCM), _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(62, 464), _formatR5);
-                        gBoardNiosh.DrawString(Convert.ToString(svWeight), _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(521, 569), _formatR5);
+                        gBoardNiosh.DrawString(svFM, _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(397, 464), _formatR5);
+                        gBoardNiosh.DrawString(svCM, _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(62, 464), _formatR5);
+                        gBoardNiosh.DrawString(svWeight, _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(521, 569), _formatR5);
                         // Only the exact string "start" puts the mark at x=129. Any other state,
                         // including an empty one, puts it at x=46.
                         if (svState == "start")
@@ -653,8 +653,8 @@ namespace WelriRix.Ergo
                         {
                             gBoardNiosh.DrawString("*", _fontB5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(46, 569), _formatR5);
                         }
-                        gBoardNiosh.DrawString(Convert.ToString(srRWL), _fontB5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(424, 679), _formatR5);
-                        gBoardNiosh.DrawString(Convert.ToString(srLI), _fontB5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(102, 679), _formatR5);
+                        gBoardNiosh.DrawString(srRWL, _fontB5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(424, 679), _formatR5);
+                        gBoardNiosh.DrawString(srLI, _fontB5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(102, 679), _formatR5);
                         gBoardNiosh.DrawString(srComment, _fontB5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(346, 743), _formatR5);
                         gBoardNiosh.DrawString(svComment, _fontR5, new System.Drawing.SolidBrush(_color1B5), new System.Drawing.Point(335, 865), _formatR5);
                         #endregion
