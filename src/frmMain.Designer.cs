@@ -434,8 +434,8 @@ namespace WelriRix
             // 
             // bgWorkerUpdate
             // 
-            this.bgWorkerUpdate.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
-            this.bgWorkerUpdate.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            this.bgWorkerUpdate.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgWorkerUpdate_DoWork);
+            this.bgWorkerUpdate.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgWorkerUpdate_RunWorkerCompleted);
             // 
             // bgWorkerCharge
             // 

@@ -643,7 +643,7 @@ namespace WelriRix
             tssStatus.Text = "مشاهده تمامی بازرسی های مواد شیمیایی";
 
         }
-        private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        private void bgWorkerUpdate_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             try
             {
@@ -708,7 +708,7 @@ namespace WelriRix
                 return ba;
             }
         }
-        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void bgWorkerUpdate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (checkUp)
             {
