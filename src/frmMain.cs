@@ -7,7 +7,6 @@ using DevComponents.DotNetBar;
 using WelriRix.Classes;
 using WelriRix.Chemical;
 using WelriRix.Ergo;
-using System.Diagnostics;
 
 namespace WelriRix
 {
