@@ -91,20 +91,20 @@ namespace WelriRix.ApplicationFrms
                 // Each source table is read with SELECT *, and each row becomes one parameterised
                 // INSERT on the main database. The target tables must therefore have the named
                 // columns, and the source tables must have a column for every field read by name.
-                OleDbCommand cmPe = new OleDbCommand("SELECT * FROM tblStations ", HSErgodb);
-                OleDbDataReader drde = cmPe.ExecuteReader();
-                while (drde.Read())
+                OleDbCommand cmStations = new OleDbCommand("SELECT * FROM tblStations ", HSErgodb);
+                OleDbDataReader drStations = cmStations.ExecuteReader();
+                while (drStations.Read())
                 {
                     // Only vName is copied, so the main database assigns its own keys to the
                     // stations instead of reusing the source ones.
                     OleDbCommand cm = new OleDbCommand("INSERT INTO tblStations (vName) VALUES (@vName)", WelriRixDB, tr);
-                    cm.Parameters.AddWithValue("@vName", drde["vName"]);
+                    cm.Parameters.AddWithValue("@vName", drStations["vName"]);
                     // The counter is overwritten on every row rather than summed, so it holds only
                     // the result of the last insert. It stays 0 when the source table has no rows,
                     // and that 0 is what selects the "none found" status below.
                     tblSt = cm.ExecuteNonQuery();
                 }
-                drde.Close();
+                drStations.Close();
                 // The nine blocks below all follow this same shape. Each status check tests the
                 // affected-row count of the table's final insert, not the total number of rows
                 // copied.
