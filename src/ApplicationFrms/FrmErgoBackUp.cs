@@ -47,9 +47,9 @@ namespace WelriRix.ApplicationFrms
             dgvJob.Rows[8].Cells[0].Style.BackColor = Color.Lime;
             // Every status starts as "adding..." and is overwritten per table once copying runs.
             // If an exception stops the run, nothing is kept and every status reads as failed.
-            foreach (DataGridViewRow rworw in dgvJob.Rows)
+            foreach (DataGridViewRow row in dgvJob.Rows)
             {
-                rworw.Cells[1].Value = "در حال اضافه کردن ...";
+                row.Cells[1].Value = "در حال اضافه کردن ...";
             }
         }
 
@@ -381,10 +381,10 @@ namespace WelriRix.ApplicationFrms
             catch (Exception F)
             {
                 // The inserts are rolled back, so no table may still read as copied.
-                foreach (DataGridViewRow rworw in dgvJob.Rows)
+                foreach (DataGridViewRow row in dgvJob.Rows)
                 {
-                    rworw.Cells[1].Value = "ناموفق";
-                    rworw.Cells[1].Style.BackColor = Color.Empty;
+                    row.Cells[1].Value = "ناموفق";
+                    row.Cells[1].Style.BackColor = Color.Empty;
                 }
                 MessageBox.Show("خواندن فایل دیتابیس ارگونومی با خطا مواجهه گردید.\nاین مشکل را می توانید به سازنده گزارش نمایید.\n" + F.HResult.ToString() + "\n" + F.Message, "ناموفق", MessageBoxButtons.OK, MessageBoxIcon.Error,MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             }
