@@ -54,7 +54,7 @@ namespace WelriRix
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.tsAmar = new System.Windows.Forms.ToolStripMenuItem();
             this.tsAmarkol = new System.Windows.Forms.ToolStripMenuItem();
-            this.تنظیماتToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.شیمیاییToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tsChmylist = new System.Windows.Forms.ToolStripMenuItem();
             this.tsChTPQ = new System.Windows.Forms.ToolStripMenuItem();
             this.tsChbazrasi = new System.Windows.Forms.ToolStripMenuItem();
@@ -153,7 +153,7 @@ namespace WelriRix
             this.نرمافزارToolStripMenuItem,
             this.تنظیماتToolStripMenuItem,
             this.ارگونومیToolStripMenuItem,
-            this.تنظیماتToolStripMenuItem1});
+            this.شیمیاییToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(925, 24);
@@ -378,17 +378,17 @@ namespace WelriRix
             this.tsAmarkol.Click += new System.EventHandler(this.tsAmarkol_Click);
             this.tsAmarkol.MouseMove += new System.Windows.Forms.MouseEventHandler(this.tsAmarkol_MouseMove);
             // 
-            // تنظیماتToolStripMenuItem1
+            // شیمیاییToolStripMenuItem
             // 
-            this.تنظیماتToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.شیمیاییToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsChmylist,
             this.tsChTPQ,
             this.tsChbazrasi,
             this.toolStripSeparator2,
             this.تاریخچهکلیToolStripMenuItem});
-            this.تنظیماتToolStripMenuItem1.Name = "تنظیماتToolStripMenuItem1";
-            this.تنظیماتToolStripMenuItem1.Size = new System.Drawing.Size(61, 20);
-            this.تنظیماتToolStripMenuItem1.Text = "شیمیایی";
+            this.شیمیاییToolStripMenuItem.Name = "شیمیاییToolStripMenuItem";
+            this.شیمیاییToolStripMenuItem.Size = new System.Drawing.Size(61, 20);
+            this.شیمیاییToolStripMenuItem.Text = "شیمیایی";
             // 
             // tsChmylist
             // 

@@ -55,7 +55,7 @@ namespace WelriRix
         private ToolStripSeparator toolStripSeparator5;
         public ToolStripMenuItem tsAmar;
         public ToolStripMenuItem tsAmarkol;
-        private ToolStripMenuItem تنظیماتToolStripMenuItem1;
+        private ToolStripMenuItem شیمیاییToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator2;
         public ToolStripMenuItem tsChTPQ;
         public ToolStripMenuItem tsChmylist;
