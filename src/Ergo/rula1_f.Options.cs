@@ -14,8 +14,7 @@ namespace WelriRix.Ergo
 		/// </summary>
 		private void cboxSaed_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int selectedIndex = cboxSaed.SelectedIndex;
-			switch (selectedIndex)
+			switch (cboxSaed.SelectedIndex)
 			{
 			case 0:
 				radbSaed2.Checked = false;
@@ -55,8 +54,7 @@ namespace WelriRix.Ergo
 		{
 			// Setting Checked raises CheckedChanged only when the value actually changes. So
 			// re-selecting the same entry does not re-trigger the button handlers.
-			int selectedIndex = cboxMoch.SelectedIndex;
-			switch (selectedIndex)
+			switch (cboxMoch.SelectedIndex)
 			{
 			// Each case clears the other buttons before checking the chosen one, so exactly one
 			// button in the group ends up checked for indexes 0 to 2.
@@ -90,8 +88,7 @@ namespace WelriRix.Ergo
 
 		private void cboxPichesh_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int selectedIndex = cboxPichesh.SelectedIndex;
-			switch (selectedIndex)
+			switch (cboxPichesh.SelectedIndex)
 			{
 			case 0:
 				radbPichesh2.Checked = false;
@@ -128,8 +125,7 @@ namespace WelriRix.Ergo
 		{
 			// Four list entries map one-to-one onto radbGardan1 to radbGardan4. Index -1 leaves
 			// all four unchanged.
-			int selectedIndex = cboxGardan.SelectedIndex;
-			switch (selectedIndex)
+			switch (cboxGardan.SelectedIndex)
 			{
 			case 0:
 				radbGardan2.Checked = false;
@@ -182,8 +178,7 @@ namespace WelriRix.Ergo
 		{
 			// Four list entries map one-to-one onto radbTaneh1 to radbTaneh4. Index -1 leaves all
 			// four unchanged.
-			int selectedIndex = cboxTaneh.SelectedIndex;
-			switch (selectedIndex)
+			switch (cboxTaneh.SelectedIndex)
 			{
 			case 0:
 				radbTaneh2.Checked = false;
@@ -224,8 +219,7 @@ namespace WelriRix.Ergo
 
 		private void cboxPa_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int selectedIndex = cboxPa.SelectedIndex;
-			switch (selectedIndex)
+			switch (cboxPa.SelectedIndex)
 			{
 			case 0:
 				radbPa2.Checked = false;
