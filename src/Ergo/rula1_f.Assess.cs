@@ -1,5 +1,4 @@
 using System;
-using System.Data.OleDb;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;

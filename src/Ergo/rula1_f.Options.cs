@@ -1,8 +1,5 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using System;
-using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 
 namespace WelriRix.Ergo
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
-using System.Windows;
 using System.Windows.Forms;
 
 namespace WelriRix.Ergo
