@@ -1,4 +1,3 @@
-using WelriRix.Ergo;
 using System;
 using System.Data;
 using System.Data.OleDb;

@@ -2,7 +2,6 @@ using Atf.UI;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using TabControl = DevComponents.DotNetBar.TabControl;
-using Microsoft.Win32;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -11,7 +10,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using System.IO.Compression;
 using System.Windows.Forms;
 
 namespace WelriRix.Ergo
