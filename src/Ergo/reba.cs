@@ -670,8 +670,7 @@ namespace WelriRix.Ergo
 		{
 			// Shows 100 minus the current length. A 30-character comment shows (70), and a longer
 			// text gives a negative count.
-			int num = rtbComment.Text.Length;
-			lblComment.Text = "نظر و راهکار کارشناس:(" + Convert.ToString(100 - num) + ")";
+			lblComment.Text = "نظر و راهکار کارشناس:(" + Convert.ToString(100 - rtbComment.Text.Length) + ")";
 		}
 
 		private void miDatabase_Click(object sender, EventArgs e)
