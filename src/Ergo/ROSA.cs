@@ -602,8 +602,8 @@ namespace WelriRix.Ergo
                 dataWorker("account");
                 // The template is loaded as a bitmap even though the file has a .dll name. The
                 // drawing coordinates below are fixed pixel positions on that template.
-                string WaveFolder = Application.StartupPath.ToString() + "/ergo/rosa.dll";
-                bitmap = new Bitmap(WaveFolder);
+                string templateFile = Application.StartupPath.ToString() + "/ergo/rosa.dll";
+                bitmap = new Bitmap(templateFile);
                 g = Graphics.FromImage(bitmap);
                 Font myFont = new Font("Tahoma", 10f, System.Drawing.FontStyle.Bold);
                 Font TxtFont = new Font("Tahoma", 10f, System.Drawing.FontStyle.Regular);
@@ -613,42 +613,42 @@ namespace WelriRix.Ergo
                 format.Alignment = StringAlignment.Center;
                 format.LineAlignment = StringAlignment.Center;
                 Color Kg = Color.Red;
-                Color a = Color.Black;
+                Color textColor = Color.Black;
                 //Smoth Text and Graphics
 
                 g.SmoothingMode = SmoothingMode.AntiAlias;
 
                 //draw text on image
 
-                g.DrawString(AccName, myFont, new SolidBrush(a), new Point(453, 133), format);
-                g.DrawString(AccDepatment, myFont, new SolidBrush(a), new Point(134, 133), format);
+                g.DrawString(AccName, myFont, new SolidBrush(textColor), new Point(453, 133), format);
+                g.DrawString(AccDepatment, myFont, new SolidBrush(textColor), new Point(134, 133), format);
 
-                g.DrawString(lblName.Text + " " + lblFamily.Text, TxtFont, new SolidBrush(a), new Point(403, 223), format);
-                g.DrawString(lblMeli.Text, TxtFont, new SolidBrush(a), new Point(110, 223), format);
+                g.DrawString(lblName.Text + " " + lblFamily.Text, TxtFont, new SolidBrush(textColor), new Point(403, 223), format);
+                g.DrawString(lblMeli.Text, TxtFont, new SolidBrush(textColor), new Point(110, 223), format);
 
-                g.DrawString(lblStation.Text, TxtFont, new SolidBrush(a), new Point(403, 255), format);
-                g.DrawString(lblHour.Text, TxtFont, new SolidBrush(a), new Point(110, 258), format);
+                g.DrawString(lblStation.Text, TxtFont, new SolidBrush(textColor), new Point(403, 255), format);
+                g.DrawString(lblHour.Text, TxtFont, new SolidBrush(textColor), new Point(110, 258), format);
 
-                g.DrawString(Convert.ToString(ertefah), TxtFont, new SolidBrush(a), new Point(305, 370), format);
-                g.DrawString(Convert.ToString(omgh), TxtFont, new SolidBrush(a), new Point(305, 404), format);
+                g.DrawString(Convert.ToString(ertefah), TxtFont, new SolidBrush(textColor), new Point(305, 370), format);
+                g.DrawString(Convert.ToString(omgh), TxtFont, new SolidBrush(textColor), new Point(305, 404), format);
 
-                g.DrawString(Convert.ToString(tekyeh), TxtFont, new SolidBrush(a), new Point(94, 370), format);
-                g.DrawString(Convert.ToString(poshti), TxtFont, new SolidBrush(a), new Point(94, 407), format);
+                g.DrawString(Convert.ToString(tekyeh), TxtFont, new SolidBrush(textColor), new Point(94, 370), format);
+                g.DrawString(Convert.ToString(poshti), TxtFont, new SolidBrush(textColor), new Point(94, 407), format);
 
-                g.DrawString(Convert.ToString(monitor), TxtFont, new SolidBrush(a), new Point(305, 465), format);
-                g.DrawString(Convert.ToString(tel), TxtFont, new SolidBrush(a), new Point(305, 505), format);
+                g.DrawString(Convert.ToString(monitor), TxtFont, new SolidBrush(textColor), new Point(305, 465), format);
+                g.DrawString(Convert.ToString(tel), TxtFont, new SolidBrush(textColor), new Point(305, 505), format);
 
 
-                g.DrawString(Convert.ToString(mouse), TxtFont, new SolidBrush(a), new Point(108, 465), format);
-                g.DrawString(Convert.ToString(keyboard), TxtFont, new SolidBrush(a), new Point(108, 505), format);
+                g.DrawString(Convert.ToString(mouse), TxtFont, new SolidBrush(textColor), new Point(108, 465), format);
+                g.DrawString(Convert.ToString(keyboard), TxtFont, new SolidBrush(textColor), new Point(108, 505), format);
 
 
                 // The ROSA score and the account name use the bold font, and everything else uses
                 // the regular one.
-                g.DrawString(Convert.ToString(rvalue), myFont, new SolidBrush(a), new Point(256, 577), format);
-                g.DrawString(assess, TxtFont, new SolidBrush(a), new Point(335, 720), format);
+                g.DrawString(Convert.ToString(rvalue), myFont, new SolidBrush(textColor), new Point(256, 577), format);
+                g.DrawString(assess, TxtFont, new SolidBrush(textColor), new Point(335, 720), format);
 
-                g.DrawString(rtbComment.Text, TxtFont, new SolidBrush(a), new Point(335, 865), format);
+                g.DrawString(rtbComment.Text, TxtFont, new SolidBrush(textColor), new Point(335, 865), format);
 
 
                 // The suggested file name is the worker's first and last name.
