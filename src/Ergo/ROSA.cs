@@ -612,7 +612,6 @@ namespace WelriRix.Ergo
                 StringFormat format = new StringFormat(StringFormatFlags.DirectionRightToLeft);
                 format.Alignment = StringAlignment.Center;
                 format.LineAlignment = StringAlignment.Center;
-                Color Kg = Color.Red;
                 Color textColor = Color.Black;
                 //Smoth Text and Graphics
 

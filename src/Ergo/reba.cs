@@ -698,7 +698,6 @@ namespace WelriRix.Ergo
 				StringFormat stringFormat = new StringFormat(StringFormatFlags.DirectionRightToLeft);
 				stringFormat.Alignment = StringAlignment.Center;
 				stringFormat.LineAlignment = StringAlignment.Center;
-				Color color = Color.Red;
 				Color color2 = Color.Black;
 				graphics.SmoothingMode = SmoothingMode.AntiAlias;
 				graphics.DrawString(AccName, font, new SolidBrush(color2), new Point(453, 133), stringFormat);
