@@ -180,9 +180,9 @@ namespace WelriRix.Ergo
                 } //End switch
                 WelriRixDB.Close();
             }//End Try
-            catch (Exception ad5)
+            catch (Exception ex)
             {
-                MessageBox.Show("اضافه کردن رکورد با خطا مواجهه گردید. خطا:\n" + ad5.Message, "اضافه کردن نا موفق",
+                MessageBox.Show("اضافه کردن رکورد با خطا مواجهه گردید. خطا:\n" + ex.Message, "اضافه کردن نا موفق",
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 WelriRixDB.Close();
             }
